@@ -1,0 +1,9 @@
+using System.Net.Sockets;
+
+namespace RenriRa
+{
+    public class conectSocket
+    {
+      
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using DevExpress.XtraEditors.Controls;
+using System.Runtime.InteropServices;
+namespace RenriRa
+{
+    class importa
+    {
+        [DllImport("Gdi32.dll")]
+        public static extern IntPtr CreateRoundRectRgn
+        (
+         int nLeftRect,    // x-coordinate of upper-left corner
+         int nTopRect,     // y-coordinate of upper-left corner
+         int nRightRect,   // x-coordinate of lower-right corner
+         int nBottomRect,  // y-coordinate of lower-right corner
+         int nWidthEllipse,// width of ellipse
+         int nHeightEllipse  // height of ellipse
+        );
+    }
+}
