@@ -1,7 +1,9 @@
+using System;
 using MySql.Data.MySqlClient;
 using MySql.Data.Types;
 using System.Collections.Generic;
 using System.Linq;
+using RenriRa.clases;
 
 namespace RenriRa
 {
@@ -144,6 +146,32 @@ namespace RenriRa
                 return new Bimestre(MySelect.Table.Rows[0]);
             else
                 return null;
+        }
+
+        /// <summary>
+        /// Looks up an active user by name and password. An empty field runs no query; NumeroError
+        /// is 1 for it, 2 for a wrong user or password and 3 for a failed query.
+        /// </summary>
+        public Resultado Autenticar(string usuario, string password)
+        {
+            if (string.IsNullOrEmpty(usuario) || string.IsNullOrEmpty(password))
+                return new Resultado("Escriba su usuario y su contraseña", 1);
+
+            query = "select idusuarios,usuario,password,nombre,idempleado,tipo_acceso,tipo_materia from usuarios " +
+                    "where usuario=@usuario and password=@password and status=1";
+
+            MySelect = varEntorno.SelectMQ(query, varEntorno.conexion,
+                new MySqlParameter("@usuario", usuario), new MySqlParameter("@password", password));
+
+            if (Checar.Error_Query(MySelect))
+                return new Resultado(MySelect.errors[0], 3);
+
+            if (MySelect.Table.Rows.Count == 0)
+                return new Resultado("Usuario o contraseña incorrectos", 2);
+
+            System.Data.DataRow fila = MySelect.Table.Rows[0];
+            return new Resultado("", 0, Convert.ToInt32(fila["idempleado"]), Convert.ToInt32(fila["tipo_acceso"]),
+                Convert.ToInt32(fila["idusuarios"]), true, fila["tipo_materia"].ToString(), new Usuario(fila));
         }
 
         public AccesoPrincipal(clsGlobal global, string idtbcentros)

@@ -66,6 +66,13 @@ namespace RenriRa
         }
 
         /// <summary>
+        /// An empty note, which ControlMensajes fills before it is saved.
+        /// </summary>
+        public NotaRapida()
+        {
+        }
+
+        /// <summary>
         /// Rows must carry statusDescripcion, which only cargarNotasRapidas computes. Without it
         /// the lookup throws ArgumentException.
         /// </summary>

@@ -272,7 +272,7 @@ namespace RenriRa
         #endregion
 
         #region SELECTS
-        public SelectRM SelectMQ(string SQL, MySql.Data.MySqlClient.MySqlConnection Conection)
+        public SelectRM SelectMQ(string SQL, MySql.Data.MySqlClient.MySqlConnection Conection, params MySql.Data.MySqlClient.MySqlParameter[] parametros)
         {
             SelectRM result = new SelectRM();
             while (true)
@@ -286,6 +286,7 @@ namespace RenriRa
                 cmd.CommandText = SQL;
                 cmd.CommandTimeout = 120;
                 cmd.Connection = Conection;
+                cmd.Parameters.AddRange(parametros);
                 try
                 {
                     if (Conection.State == System.Data.ConnectionState.Closed)

@@ -44,6 +44,8 @@ namespace RenriRa
     }
 
 
+    public delegate void ProgresoEventHandler(object sender, ProgresoEventArgs e);
+
     #endregion
 
     public partial class frmEntrando : Form
