@@ -42,7 +42,7 @@ namespace RenriRa.Controles
             this.lstNotas.ForeColor = System.Drawing.Color.White;
             this.lstNotas.Location = new System.Drawing.Point(15, 35);
             this.lstNotas.Name = "lstNotas";
-            this.lstNotas.Size = new System.Drawing.Size(270, 165);
+            this.lstNotas.Size = new System.Drawing.Size(250, 165);
             this.lstNotas.TabIndex = 0;
             this.lstNotas.SelectedIndexChanged += new System.EventHandler(this.lstNotas_SelectedIndexChanged);
             // 
@@ -51,16 +51,16 @@ namespace RenriRa.Controles
             this.txtRedaccion.BackColor = System.Drawing.Color.MidnightBlue;
             this.txtRedaccion.Font = new System.Drawing.Font("Comic Sans MS", 9F, System.Drawing.FontStyle.Bold);
             this.txtRedaccion.ForeColor = System.Drawing.Color.White;
-            this.txtRedaccion.Location = new System.Drawing.Point(295, 35);
+            this.txtRedaccion.Location = new System.Drawing.Point(275, 35);
             this.txtRedaccion.Multiline = true;
             this.txtRedaccion.Name = "txtRedaccion";
-            this.txtRedaccion.Size = new System.Drawing.Size(180, 125);
+            this.txtRedaccion.Size = new System.Drawing.Size(200, 125);
             this.txtRedaccion.TabIndex = 1;
             // 
             // btnNueva
             // 
             this.btnNueva.ForeColor = System.Drawing.Color.Black;
-            this.btnNueva.Location = new System.Drawing.Point(295, 168);
+            this.btnNueva.Location = new System.Drawing.Point(275, 168);
             this.btnNueva.Name = "btnNueva";
             this.btnNueva.Size = new System.Drawing.Size(56, 30);
             this.btnNueva.TabIndex = 2;
@@ -70,9 +70,9 @@ namespace RenriRa.Controles
             // btnGuardar
             // 
             this.btnGuardar.ForeColor = System.Drawing.Color.Black;
-            this.btnGuardar.Location = new System.Drawing.Point(354, 168);
+            this.btnGuardar.Location = new System.Drawing.Point(333, 168);
             this.btnGuardar.Name = "btnGuardar";
-            this.btnGuardar.Size = new System.Drawing.Size(62, 30);
+            this.btnGuardar.Size = new System.Drawing.Size(70, 30);
             this.btnGuardar.TabIndex = 3;
             this.btnGuardar.Text = "GUARDAR";
             this.btnGuardar.Click += new System.EventHandler(this.btnGuardar_Click);
@@ -80,9 +80,9 @@ namespace RenriRa.Controles
             // btnEliminar
             // 
             this.btnEliminar.ForeColor = System.Drawing.Color.Black;
-            this.btnEliminar.Location = new System.Drawing.Point(419, 168);
+            this.btnEliminar.Location = new System.Drawing.Point(405, 168);
             this.btnEliminar.Name = "btnEliminar";
-            this.btnEliminar.Size = new System.Drawing.Size(62, 30);
+            this.btnEliminar.Size = new System.Drawing.Size(70, 30);
             this.btnEliminar.TabIndex = 4;
             this.btnEliminar.Text = "ELIMINAR";
             this.btnEliminar.Click += new System.EventHandler(this.btnEliminar_Click);
