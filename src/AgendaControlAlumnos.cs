@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using DevExpress.XtraScheduler;
 using DevExpress.XtraEditors;
@@ -75,14 +76,13 @@ namespace RenriRa
                     {
                         inserta = true;
                         
-                            // Dates are written with the format at index 5 of the current
-                            // culture's list, so a culture change changes the text sent.
+                            // Dates are written as MySQL reads them, whatever the culture.
                             // app.AllDay prints as True or False, which MySQL reads as boolean
                             // literals. The trailing SELECT returns the new OID in the column id.
                             sql = @"insert into tareas (AllDay,Created,Description,finish," +
                                     "Label,Location,Status,Subject,Employee,GCRecord,last_update) values(" +
-                        app.AllDay + ",'" + app.Start.GetDateTimeFormats()[5] + "','" + Escapar(app.Description) + "','" +
-                        app.End.GetDateTimeFormats()[5] + "'," + app.LabelId + ",'" + Escapar(app.Location) + "'," +
+                        app.AllDay + ",'" + app.Start.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "','" + Escapar(app.Description) + "','" +
+                        app.End.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "'," + app.LabelId + ",'" + Escapar(app.Location) + "'," +
                         app.StatusId + ",'" + Escapar(app.Subject) + "'," +
                         main.nIdProfesor + ",0,now()); SELECT LAST_INSERT_ID() as id;";
                         retorno = "Se Guardo Correctamente los datos en la agenda";
@@ -91,8 +91,8 @@ namespace RenriRa
                 case 2:
                     {
                             sql = "update tareas set AllDay =" + app.AllDay +
-                        ",Created='" + app.Start.GetDateTimeFormats()[5] + "',Description='" + Escapar(app.Description) +
-                        "',finish='" + app.End.GetDateTimeFormats()[5] + "',Label=" + app.LabelId.ToString() + ",Status = " + app.StatusId +
+                        ",Created='" + app.Start.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "',Description='" + Escapar(app.Description) +
+                        "',finish='" + app.End.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "',Label=" + app.LabelId.ToString() + ",Status = " + app.StatusId +
                         ",Subject='" + Escapar(app.Subject) + "',last_update = now() where OID=" + Valor(app.Location);
                         retorno = "Se Actualizo Correctamente los datos en la agenda";
                         break;
