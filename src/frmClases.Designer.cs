@@ -105,7 +105,7 @@ namespace RenriRa
             // col_materia
             // 
             this.col_materia.Caption = "MATERIA";
-            this.col_materia.FieldName = "Materia";
+            this.col_materia.FieldName = "materia";
             this.col_materia.Name = "col_materia";
             this.col_materia.OptionsColumn.AllowEdit = false;
             this.col_materia.OptionsColumn.AllowMove = false;

@@ -61,8 +61,9 @@ namespace RenriRa
             clases = new List<GrupoMaterias>();
             foreach (System.Data.DataRow fila in MySelect.Table.Rows)
                 clases.Add(new GrupoMaterias(fila));
-            // The grid disallows sorting, so a row handle is the index in this list.
-            grdClases.DataSource = clases;
+            // The grid shows the same rows and disallows sorting, so a row handle is the index
+            // in this list.
+            grdClases.DataSource = MySelect.Table;
         }
 
         private void btnCalificaciones_Click(object sender, EventArgs e)

@@ -59,7 +59,6 @@ namespace RenriRa.Controles
             // 
             // btnNueva
             // 
-            this.btnNueva.ForeColor = System.Drawing.Color.Black;
             this.btnNueva.Location = new System.Drawing.Point(275, 168);
             this.btnNueva.Name = "btnNueva";
             this.btnNueva.Size = new System.Drawing.Size(56, 30);
@@ -69,7 +68,6 @@ namespace RenriRa.Controles
             // 
             // btnGuardar
             // 
-            this.btnGuardar.ForeColor = System.Drawing.Color.Black;
             this.btnGuardar.Location = new System.Drawing.Point(333, 168);
             this.btnGuardar.Name = "btnGuardar";
             this.btnGuardar.Size = new System.Drawing.Size(70, 30);
@@ -79,7 +77,6 @@ namespace RenriRa.Controles
             // 
             // btnEliminar
             // 
-            this.btnEliminar.ForeColor = System.Drawing.Color.Black;
             this.btnEliminar.Location = new System.Drawing.Point(405, 168);
             this.btnEliminar.Name = "btnEliminar";
             this.btnEliminar.Size = new System.Drawing.Size(70, 30);

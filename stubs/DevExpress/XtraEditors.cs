@@ -16,6 +16,20 @@ namespace DevExpress.XtraEditors
 
         public AppearanceObject Appearance { get; } = new AppearanceObject();
 
+        /// <summary>Painted with its own colours, not the (often black) form's.</summary>
+        public SimpleButton()
+        {
+            BackColor = SystemColors.Control;
+            ForeColor = SystemColors.ControlText;
+        }
+
+        protected override void OnCreateControl()
+        {
+            if (Appearance.Options.UseFont) Font = Appearance.Font;
+            if (Appearance.Options.UseForeColor) ForeColor = Appearance.ForeColor;
+            base.OnCreateControl();
+        }
+
         /// <summary>False: a click does not take the focus.</summary>
         public bool AllowFocus
         {
