@@ -30,15 +30,17 @@ insert into alumnos values ('A001', 'LUIS ALBERTO', 'GARCIA', 'PEREZ', 2, 2, 1, 
   ('A005', 'PEDRO', 'ALVAREZ', 'DIAZ', 2, 2, 1, 1, 0),
   ('A004', 'CARLA', 'MENDEZ', 'SOTO', 2, 1, 1, 9, 1),
   ('B001', 'ROSA', 'NUÑEZ', 'VEGA', 2, 2, 1, 2, 1);
--- Group 9 of the last cycle goes on as group 1.
+-- Group 9 of the last cycle goes on as group 1: CARLA MENDEZ is listed and graded in group 1.
 insert into cambio_ciclo values (2, 9, 1, 1);
 
 insert into calificaciones values ('A001', 2, 2, 1, 1, 1, 1, 8, date_sub(curdate(), interval 40 day), 'S', now()),
   ('A002', 2, 2, 1, 1, 1, 1, 9, date_sub(curdate(), interval 40 day), 'S', now()),
   ('A003', 2, 2, 1, 1, 1, 1, 7, date_sub(curdate(), interval 40 day), 'S', now()),
+  ('A004', 2, 2, 1, 1, 1, 1, 10, date_sub(curdate(), interval 40 day), 'S', now()),
   ('A001', 2, 2, 1, 1, 2, 1, 0, curdate(), 'N', now()),
   ('A002', 2, 2, 1, 1, 2, 1, 0, curdate(), 'N', now()),
-  ('A003', 2, 2, 1, 1, 2, 1, 0, curdate(), 'N', now());
+  ('A003', 2, 2, 1, 1, 2, 1, 0, curdate(), 'N', now()),
+  ('A004', 2, 2, 1, 1, 2, 1, 0, curdate(), 'N', now());
 
 insert into lms_asistencias values (2, 2, 'A001', 1, 1, curdate(), 1, '', '', now()),
   (2, 2, 'A002', 1, 1, curdate(), 1, '', '', now()),

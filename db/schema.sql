@@ -42,7 +42,7 @@ create table calificaciones (clave varchar(7) not null, idtbcentros int not null
   primary key (clave, idtbcentros, idciclo_escolar, bimestre, idmaterias));
 create table calificaciones_detalle (idciclo_escolar int not null, idtbcentros int not null, clave varchar(7) not null,
   idcarreras int not null, idgrupos int not null, bimestre int not null, idmaterias int not null, idrubros int not null,
-  calificacion decimal(5,2) not null default 0, fecha date, last_update datetime,
+  calificacion varchar(10) not null default '', fecha date, last_update datetime,
   primary key (clave, idtbcentros, idciclo_escolar, bimestre, idmaterias, idrubros));
 
 create table lms_asistencias (idtbcentros int not null, idciclo_escolar int not null, clave varchar(7) not null,

@@ -262,7 +262,6 @@ namespace RenriRa
         private void registro_borra(ctrl_registro ctrl, int pos_registro_)
         {
             ctrl.fecha = "";
-            ctrl.titulo = "";
             ctrl.anotacion = "";
             ctrl.clave = "";
         }

@@ -76,7 +76,14 @@ namespace RenriRa.Tests
         {
             Buscar<TextBox>(principal, "txtUsuario").Text = usuario;
             Buscar<TextBox>(principal, "txtPassword").Text = password;
-            Buscar<Button>(principal, "btnEntrar").PerformClick();
+            Pulsar(principal, "btnEntrar");
+        }
+
+        /// <summary>Clicks a button, also one that takes no focus (PerformClick skips those).</summary>
+        public static void Pulsar(Control padre, string nombre)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(Buscar<Button>(padre, nombre), new object[] { EventArgs.Empty });
         }
 
         public static T Buscar<T>(Control padre, string nombre) where T : Control

@@ -29,7 +29,7 @@ namespace RenriRa.Tests
             Assert.Equal(1, Entorno.Consulta(principal, "select * from notasrapidas where redaccion='Llevar el proyector y el cable'").Table.Rows.Count);
             Assert.Contains("Activo  Llevar el proyector y el cable", lista.Items[lista.SelectedIndex].ToString());
 
-            Entorno.Buscar<Button>(principal, "btnEliminar").PerformClick();
+            Entorno.Pulsar(principal, "btnEliminar");
             Assert.Equal(2, Entorno.Consulta(principal, "select status from notasrapidas where redaccion='Llevar el proyector y el cable'").Table.Rows[0][0]);
             // Deleted notes are listed after the active ones, with their status.
             Assert.Contains("Eliminado  Llevar el proyector y el cable", lista.Items[1].ToString());
@@ -42,7 +42,7 @@ namespace RenriRa.Tests
         {
             FrmPrincipal principal = Entorno.Principal();
             Entorno.Buscar<TextBox>(principal, "txtRedaccion").Text = "  ";
-            Entorno.Buscar<Button>(principal, "btnGuardar").PerformClick();
+            Entorno.Pulsar(principal, "btnGuardar");
             Assert.Equal(new[] { "Escriba el texto de la nota" }, Entorno.Mensajes);
             Assert.Equal(1, Entorno.Consulta(principal, "select * from notasrapidas").Table.Rows.Count);
             principal.Close();

@@ -22,7 +22,7 @@ namespace RenriRa.Tests
             Assert.Equal("MARIA LOPEZ", Entorno.Buscar<TextBox>(forma, "txtNombre").Text);
             Entorno.Buscar<TextBox>(forma, "txtNombre").Text = "MARIA LOPEZ RUIZ";
             Entorno.Buscar<TextBox>(forma, "txtPassword").Text = "nueva2026";
-            Entorno.Buscar<Button>(forma, "btnGuardar").PerformClick();
+            Entorno.Pulsar(forma, "btnGuardar");
             Assert.Equal("MARIA LOPEZ RUIZ", principal.usua.Nombre);
             Assert.Equal("MARIA LOPEZ RUIZ", Entorno.Buscar<Label>(principal, "lblNombre").Text);
             Assert.Equal(1, Entorno.Consulta(principal, "select * from usuarios where nombre='MARIA LOPEZ RUIZ' and password='nueva2026'").Table.Rows.Count);
@@ -41,7 +41,7 @@ namespace RenriRa.Tests
             FrmPrincipal principal = Entorno.Principal();
             frmUser_Mantenimiento forma = Abrir(principal);
             Entorno.Buscar<TextBox>(forma, "txtNombre").Text = "";
-            Entorno.Buscar<Button>(forma, "btnGuardar").PerformClick();
+            Entorno.Pulsar(forma, "btnGuardar");
             Assert.Equal(new[] { "Escriba su nombre y su contraseña" }, Entorno.Mensajes);
             Assert.Equal("MARIA LOPEZ", principal.usua.Nombre);
             Assert.Equal(1, Entorno.Consulta(principal, "select * from usuarios where nombre='MARIA LOPEZ'").Table.Rows.Count);

@@ -1,0 +1,150 @@
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+
+namespace RenriRa.Tests
+{
+    public class CalificacionesTests
+    {
+        /// <summary>A logged-in FrmPrincipal with MATEMATICAS of 1° A chosen, as frmClases chooses it.</summary>
+        static FrmPrincipal ConClase()
+        {
+            FrmPrincipal principal = Entorno.Principal();
+            principal.nIdGrupos = "1";
+            principal.nidMaterias = "1";
+            principal.bimestre = new AccesoPrincipal(principal.varEntorno, "2").VerificarBimestres("2", "2", principal.agenda.Bimestre, "1");
+            return principal;
+        }
+
+        static frmCalificaciones AbrirCalificaciones(FrmPrincipal principal)
+        {
+            frmCalificaciones forma = frmCalificaciones.GetChildInstance(principal.Width, principal.Height);
+            forma.herpad = principal;
+            forma.Show();
+            return forma;
+        }
+
+        static string Valor(FrmPrincipal principal, string sql)
+        {
+            return Entorno.Consulta(principal, sql).Table.Rows[0][0].ToString();
+        }
+
+        [Fact]
+        public void UnaCalificacionLlegaAlDetalleYAlBimestre()
+        {
+            FrmPrincipal principal = ConClase();
+            frmCalificaciones forma = AbrirCalificaciones(principal);
+            GridView vista = (GridView)Entorno.Campo(forma, "grdVAlumnos3");
+            Assert.Equal("CALIFICACIONES | MATEMATICAS | A", forma.lblTitulo.Text);
+            Assert.Equal(new[] { "ALUMNOS", "TAREAS", "EXAMEN", "CALIFICACION" }, vista.Columns.Cast<GridColumn>().Select(c => c.Caption));
+            Assert.Equal("GARCIA PEREZ LUIS ALBERTO", vista.GetRowCellValue(1, "nombre"));
+
+            vista.SetRowCellValue(1, "6", "9");
+            Assert.Equal("9", Valor(principal, "select calificacion from calificaciones_detalle where clave='A001' and bimestre=2 and idmaterias=1 and idrubros=6"));
+            Assert.Equal("9.00", Valor(principal, "select calificacion from calificaciones where clave='A001' and bimestre=2 and idmaterias=1"));
+
+            // TAREAS (promedia 1) does not count towards the period's grade.
+            vista.SetRowCellValue(1, "1", "7");
+            Assert.Equal("7", Valor(principal, "select calificacion from calificaciones_detalle where clave='A001' and idrubros=1"));
+            Assert.Equal("9.00", Valor(principal, "select calificacion from calificaciones where clave='A001' and bimestre=2 and idmaterias=1"));
+
+            // A grade out of 0 to 10 is cleared.
+            vista.SetRowCellValue(0, "6", "12");
+            Assert.Equal("", vista.GetRowCellValue(0, "6"));
+            Assert.Equal("", Valor(principal, "select calificacion from calificaciones_detalle where clave='A002' and idrubros=6"));
+            forma.Close();
+
+            forma = AbrirCalificaciones(principal);
+            Assert.Equal("9", ((GridView)Entorno.Campo(forma, "grdVAlumnos3")).GetRowCellValue(1, "6"));
+            forma.Close();
+            principal.Close();
+        }
+
+        [Fact]
+        public void UnBimestreProcesadoNoSeEdita()
+        {
+            FrmPrincipal principal = ConClase();
+            Entorno.Consulta(principal, "update calificaciones set procesada='S' where bimestre=2");
+            frmCalificaciones forma = AbrirCalificaciones(principal);
+            GridView vista = (GridView)Entorno.Campo(forma, "grdVAlumnos3");
+            Assert.True(principal.Captura_bloqueada);
+            Assert.All(vista.Columns.Cast<GridColumn>(), c => Assert.False(c.OptionsColumn.AllowEdit));
+            forma.Close();
+            principal.Close();
+        }
+
+        [Fact]
+        public void AlumnosGuardaLaCalificacionDelBimestre()
+        {
+            FrmPrincipal principal = ConClase();
+            frmAlumnos_RESP forma = frmAlumnos_RESP.GetChildInstance(principal.Width, principal.Height);
+            forma.herpad = principal;
+            forma.Show();
+            GridView vista = (GridView)Entorno.Campo(forma, "grdVAlumnos3");
+            Assert.Equal("ALUMNOS | MATEMATICAS | 1°", forma.lblTitulo.Text);
+            Assert.Equal("9.00", vista.GetRowCellValue(0, "bim1"));
+            Assert.False(((GridColumn)Entorno.Campo(forma, "col_bim1")).OptionsColumn.AllowEdit);
+            Assert.True(((GridColumn)Entorno.Campo(forma, "col_bim2")).OptionsColumn.AllowEdit);
+
+            vista.SetRowCellValue(1, "bim2", "8");
+            Assert.Equal("8.00", Valor(principal, "select calificacion from calificaciones where clave='A001' and bimestre=2 and idmaterias=1"));
+            vista.SetRowCellValue(3, "bim2", "7.5");
+            Assert.Equal("", vista.GetRowCellValue(3, "bim2"));
+            Assert.Empty(Entorno.Mensajes);
+            forma.Close();
+            principal.Close();
+        }
+
+        [Fact]
+        public void ClasesSinCalificacionesDelBimestreNoAbreAlumnos()
+        {
+            FrmPrincipal principal = Entorno.Principal();
+            frmClases clases = frmClases.GetChildInstance();
+            clases.herpad = principal;
+            clases.Show();
+            GridView vista = (GridView)Entorno.Campo(clases, "grdVClases");
+            Assert.Equal("ESPAÑOL", vista.GetRowCellValue(1, "materia"));
+            vista.FocusedRowHandle = 1;
+            Entorno.Pulsar(clases, "btnAlumnos");
+            Assert.Equal(new[] { "El grupo 2° B no tiene calificaciones del bimestre 2." }, Entorno.Mensajes);
+            Assert.Null(principal.bimestre);
+            Assert.Equal("ESPAÑOL", principal.materia.Materia1);
+            Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is frmAlumnos_RESP);
+            clases.Close();
+            principal.Close();
+        }
+
+        [Fact]
+        public void AsistenciaDeHoyYSusNotasAnteriores()
+        {
+            FrmPrincipal principal = ConClase();
+            ctrl_asistencias asistencias = new ctrl_asistencias();
+            principal.Controls.Add(asistencias);
+            asistencias.herpad = principal;
+            asistencias.clave = "A001";
+            Entorno.Buscar<TextBox>(asistencias, "txtTitulo").Text = "Examen";
+            Entorno.Buscar<TextBox>(asistencias, "txtanotacion").Text = "Saco 9";
+            Entorno.Pulsar(asistencias, "btnGuardar");
+            Assert.Equal("Examen|Saco 9", Valor(principal, "select concat(titulo,'|',anotacion) from lms_asistencias where clave='A001' and fecha=curdate()"));
+
+            // Saving hides the panel; frmAlumnos_RESP shows it again for a student.
+            Assert.False(asistencias.Visible);
+            asistencias.clave = "A001";
+            asistencias.Visible = true;
+            Entorno.Pulsar(asistencias, "btnVer_todos");
+            ctrl_registro[] registros = { (ctrl_registro)Entorno.Campo(asistencias, "control_registro1"),
+                (ctrl_registro)Entorno.Campo(asistencias, "control_registro2"), (ctrl_registro)Entorno.Campo(asistencias, "control_registro3") };
+            Assert.Equal(new[] { "Examen", "Tarea", "Participacion" }, registros.Select(r => r.titulo));
+            DevExpress.XtraEditors.VScrollBar scroll = (DevExpress.XtraEditors.VScrollBar)Entorno.Campo(asistencias, "vScroll");
+            Assert.Equal(2, scroll.Maximum);
+            scroll.Value = 1;
+            Assert.Equal(new[] { "Tarea", "Participacion", "Falta" }, registros.Select(r => r.titulo));
+            scroll.Value = 2;
+            Assert.Equal(new[] { "Participacion", "Falta", "Junta de padres" }, registros.Select(r => r.titulo));
+            Assert.Equal(System.DateTime.Today.AddDays(-4).ToString("dd-MM-yyyy"), registros[2].fecha);
+            principal.Close();
+        }
+    }
+}
