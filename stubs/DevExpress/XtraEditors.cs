@@ -48,6 +48,24 @@ namespace DevExpress.XtraEditors
 
         public RepositoryItemPictureEdit Properties { get; }
 
+        private bool mouseInside;
+
+        /// <summary>MouseEnter and MouseLeave alternate, as the program's hover sizing expects; Mono
+        /// can send a leave without an enter when another control covers this one.</summary>
+        protected override void OnMouseEnter(EventArgs e)
+        {
+            if (mouseInside) return;
+            mouseInside = true;
+            base.OnMouseEnter(e);
+        }
+
+        protected override void OnMouseLeave(EventArgs e)
+        {
+            if (!mouseInside) return;
+            mouseInside = false;
+            base.OnMouseLeave(e);
+        }
+
         /// <summary>The shown image.</summary>
         public object EditValue
         {
