@@ -21,6 +21,14 @@ namespace RenriRa
             return valor == null ? "" : MySqlHelper.EscapeString(valor);
         }
 
+        /// <summary>
+        /// A date and time as MySQL reads them, whatever the culture.
+        /// </summary>
+        private static string Fecha(System.DateTime fecha)
+        {
+            return fecha.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+        }
+
         private static string Valor(string valor)
         {
             if (string.IsNullOrEmpty(valor))
@@ -76,13 +84,12 @@ namespace RenriRa
                     {
                         inserta = true;
                         
-                            // Dates are written as MySQL reads them, whatever the culture.
                             // app.AllDay prints as True or False, which MySQL reads as boolean
                             // literals. The trailing SELECT returns the new OID in the column id.
                             sql = @"insert into tareas (AllDay,Created,Description,finish," +
                                     "Label,Location,Status,Subject,Employee,GCRecord,last_update) values(" +
-                        app.AllDay + ",'" + app.Start.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "','" + Escapar(app.Description) + "','" +
-                        app.End.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "'," + app.LabelId + ",'" + Escapar(app.Location) + "'," +
+                        app.AllDay + ",'" + Fecha(app.Start) + "','" + Escapar(app.Description) + "','" +
+                        Fecha(app.End) + "'," + app.LabelId + ",'" + Escapar(app.Location) + "'," +
                         app.StatusId + ",'" + Escapar(app.Subject) + "'," +
                         main.nIdProfesor + ",0,now()); SELECT LAST_INSERT_ID() as id;";
                         retorno = "Se Guardo Correctamente los datos en la agenda";
@@ -91,8 +98,8 @@ namespace RenriRa
                 case 2:
                     {
                             sql = "update tareas set AllDay =" + app.AllDay +
-                        ",Created='" + app.Start.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "',Description='" + Escapar(app.Description) +
-                        "',finish='" + app.End.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "',Label=" + app.LabelId.ToString() + ",Status = " + app.StatusId +
+                        ",Created='" + Fecha(app.Start) + "',Description='" + Escapar(app.Description) +
+                        "',finish='" + Fecha(app.End) + "',Label=" + app.LabelId.ToString() + ",Status = " + app.StatusId +
                         ",Subject='" + Escapar(app.Subject) + "',last_update = now() where OID=" + Valor(app.Location);
                         retorno = "Se Actualizo Correctamente los datos en la agenda";
                         break;
