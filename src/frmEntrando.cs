@@ -468,6 +468,7 @@ namespace RenriRa
                     iVeces = BRRespuesta.Read(Buffer, 0, 1024);
                 }
                 Escritura.Close();
+                WRRespuesta.Close();
             }
             catch (Exception ex)
             {

@@ -64,6 +64,63 @@ namespace RenriRa.Tests
         }
 
         [Fact]
+        public void DescargaTresArchivosSeguidos()
+        {
+            TcpListener libre = new TcpListener(IPAddress.Loopback, 0);
+            libre.Start();
+            string url = "http://127.0.0.1:" + ((IPEndPoint)libre.LocalEndpoint).Port + "/";
+            libre.Stop();
+            HttpListener servidor = new HttpListener();
+            servidor.Prefixes.Add(url);
+            servidor.Start();
+            string[] nombres = { "manual.txt", "UnRAR.exe", "RenriRa.rar" };
+            Thread sirve = new Thread(() =>
+            {
+                try
+                {
+                    for (int i = 0; i < nombres.Length; i++)
+                    {
+                        HttpListenerContext peticion = servidor.GetContext();
+                        byte[] datos = Contenido(peticion.Request.Url.Segments[1]);
+                        peticion.Response.ContentLength64 = datos.Length;
+                        peticion.Response.OutputStream.Write(datos, 0, datos.Length);
+                        peticion.Response.OutputStream.Close();
+                    }
+                }
+                catch (HttpListenerException) { } // closed by the test before the last request came
+            }) { IsBackground = true };
+            sirve.Start();
+            string destino = Path.Combine(Path.GetTempPath(), "renrira-descarga");
+            if (Directory.Exists(destino))
+                Directory.Delete(destino, true);
+            Directory.CreateDirectory(destino);
+            frmEntrando entrando = new frmEntrando();
+            try
+            {
+                foreach (string nombre in nombres)
+                {
+                    Assert.True(entrando.Descarga_archivo(url + nombre, destino), nombre);
+                    Assert.Equal(Contenido(nombre), File.ReadAllBytes(Path.Combine(destino, nombre)));
+                }
+            }
+            finally
+            {
+                entrando.Dispose();
+                servidor.Close();
+            }
+        }
+
+        static byte[] Contenido(string nombre)
+        {
+            // Small, as manual.txt: each answer comes whole with its headers, and the connection stays
+            // taken until the program closes the response.
+            byte[] datos = new byte[3 * nombre.Length];
+            for (int i = 0; i < datos.Length; i++)
+                datos[i] = (byte)(nombre[i % nombre.Length] + i);
+            return datos;
+        }
+
+        [Fact]
         public void DevuelveLetras()
         {
             clsGlobal global = new clsGlobal();
