@@ -7,8 +7,9 @@ insert into Version values (9, '01.09.2017', 'Version del sistema');
 insert into usuarios (usuario, password, nombre, idempleado, tipo_acceso, tipo_materia, status)
   values ('profesor', 'clave123', 'MARIA LOPEZ', 10, 2, 'A', 1);
 
-insert into ciclo_escolar values (1, date_sub(@ini, interval 1 year), date_sub(@ini, interval 2 month), 0),
-  (2, @ini, last_day(date_add(@ini, interval 9 month)), 1);
+insert into ciclo_escolar values (1, date_sub(@ini, interval 1 year), date_sub(@ini, interval 2 month), 0,
+    concat(year(@ini) - 1, '-', year(@ini))),
+  (2, @ini, last_day(date_add(@ini, interval 9 month)), 1, concat(year(@ini), '-', year(@ini) + 1));
 -- One month row a month of the cycle, two months a period (bimestre): today falls in period 2.
 insert into agenda
   select k + 1, month(d), year(d), elt(month(d), 'ENERO', 'FEBRERO', 'MARZO', 'ABRIL', 'MAYO', 'JUNIO', 'JULIO',

@@ -16,7 +16,7 @@ create table usuarios (idusuarios int not null auto_increment primary key, usuar
   tipo_materia varchar(10) not null default '', status int not null default 1);
 
 create table ciclo_escolar (idciclo_escolar int not null primary key, fecha_inicio date not null,
-  fecha_fin date not null, status int not null default 1);
+  fecha_fin date not null, status int not null default 1, ciclo_escolar varchar(20) not null default '');
 create table agenda (idagenda int not null primary key, numero int not null, anio int not null,
   descrip varchar(20) not null, bimestre int not null, proceso_automatico char(1) not null default 'N',
   tipo_agenda char(1) not null, fecha_inicio datetime not null, fecha_final datetime not null);

@@ -80,7 +80,7 @@ namespace RenriRa
 
         /// <summary>
         /// Picks the agenda of type 'm' whose date range contains the server's current time. Only
-        /// the first matching row is used.
+        /// the first matching row is used; with none, or on a failed query, the result is null.
         /// </summary>
         public Agenda DatosDeLaGenda() 
         {
@@ -90,7 +90,7 @@ namespace RenriRa
 
             MySelect = varEntorno.SelectMQ(query, varEntorno.conexion);
 
-            if (Checar.Error_Query(MySelect))
+            if (Checar.Error_Query(MySelect) || MySelect.Table.Rows.Count == 0)
             {
                
                 return null;

@@ -47,7 +47,7 @@ namespace RenriRa
         public CicloEscolar(System.Data.DataRow row)
         {
             Idciclo_escolar = Convert.ToInt32(row["idciclo_escolar"]);
-            Ciclo_escolar = row["idciclo_escolar"].ToString();
+            Ciclo_escolar = row["ciclo_escolar"].ToString();
             Fecha_inicio = Convert.ToDateTime(row["fecha_inicio"]);
             Fecha_fin = Convert.ToDateTime(row["fecha_fin"]);
             Status = Convert.ToInt32(row["status"]);

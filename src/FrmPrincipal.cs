@@ -239,11 +239,11 @@ namespace RenriRa
             Control control = sender as Control;
             if (isDragging == true)
             {
-                // Converts the pointer from the control's coordinates to the form's, so the
-                // control's top-left corner follows the pointer. One `isDragging` flag serves
-                // every draggable control.
+                // Converts the pointer from the control's coordinates to the form's, or keeps it on
+                // the screen for a dialog form, so the control's top-left corner follows the
+                // pointer. One `isDragging` flag serves every draggable control.
                 Point point = control.PointToScreen(e.Location);
-                Point location = this.PointToClient(point);
+                Point location = control is Form ? point : this.PointToClient(point);
                 control.Location = location;
             }
         }

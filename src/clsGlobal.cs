@@ -184,7 +184,7 @@ namespace RenriRa
             }
             if (Lcentimos == 4)
             {
-                Numero = Unidades(cadena.Substring(0, 1)) + " Mil " + Centenas(cadena.Substring(1, 3));
+                Numero = (cadena.Substring(0, 1) == "1" ? "Mil " : Unidades(cadena.Substring(0, 1)) + " Mil ") + Centenas(cadena.Substring(1, 3));
             }
             if (Lcentimos == 5)
             {
@@ -275,6 +275,8 @@ namespace RenriRa
         public SelectRM SelectMQ(string SQL, MySql.Data.MySqlClient.MySqlConnection Conection, params MySql.Data.MySqlClient.MySqlParameter[] parametros)
         {
             SelectRM result = new SelectRM();
+            // A dropped connection is opened again and the query retried, up to three tries in all.
+            int intentos = 0;
             while (true)
             {
                 MySql.Data.MySqlClient.MySqlDataAdapter da = new MySql.Data.MySqlClient.MySqlDataAdapter();
@@ -299,8 +301,8 @@ namespace RenriRa
                 }
                 catch (Exception ex)
                 {
-                    if ((ex.Message.IndexOf(FailMySql[0]) > -1 || ex.Message.IndexOf(FailMySql[1]) > -1 || ex.Message.IndexOf(FailMySql[2]) > -1) ||
-                        (ex.Source.IndexOf(FailMySql[3]) > -1 && ex.Message.IndexOf(FailMySql[4]) > -1))
+                    if (((ex.Message.IndexOf(FailMySql[0]) > -1 || ex.Message.IndexOf(FailMySql[1]) > -1 || ex.Message.IndexOf(FailMySql[2]) > -1) ||
+                        (ex.Source.IndexOf(FailMySql[3]) > -1 && ex.Message.IndexOf(FailMySql[4]) > -1)) && ++intentos < 3)
                     {
                         Conection.Close();
                         continue;
@@ -359,8 +361,8 @@ namespace RenriRa
             }
             finally
             {
-                correo = null;
-                smtp = null;
+                correo.Dispose();
+                smtp.Dispose();
             }
             return result;
         } 

@@ -20,18 +20,27 @@ namespace RenriRa
         {
             InitializeComponent();
 
-            this.Region = Region.FromHrgn(importa.CreateRoundRectRgn(0, 0, this.Width + 5, this.Height + 25, 100, 100));
+            // Region.FromHrgn copies each region, so each handle is deleted after it.
+            IntPtr hrgn = importa.CreateRoundRectRgn(0, 0, this.Width + 5, this.Height + 25, 100, 100);
+            this.Region = Region.FromHrgn(hrgn);
+            importa.DeleteObject(hrgn);
 
             // One region is shared by all three slots because they are all 310 by 80.
-            Region region = Region.FromHrgn(importa.CreateRoundRectRgn(0, 0, control_registro1.Width, control_registro1.Height, 20, 20));
+            hrgn = importa.CreateRoundRectRgn(0, 0, control_registro1.Width, control_registro1.Height, 20, 20);
+            Region region = Region.FromHrgn(hrgn);
+            importa.DeleteObject(hrgn);
             control_registro1.Region = region;
             control_registro2.Region = region;
             control_registro3.Region = region;
 
-            Region regiontxt = Region.FromHrgn(importa.CreateRoundRectRgn(0, 0, txtTitulo.Width, txtTitulo.Height, 20, 20));
+            hrgn = importa.CreateRoundRectRgn(0, 0, txtTitulo.Width, txtTitulo.Height, 20, 20);
+            Region regiontxt = Region.FromHrgn(hrgn);
+            importa.DeleteObject(hrgn);
             txtTitulo.Region = regiontxt;
 
-            Region regiontxtanotacion = Region.FromHrgn(importa.CreateRoundRectRgn(0, 0, txtanotacion.Width, txtanotacion.Height, 20, 20));
+            hrgn = importa.CreateRoundRectRgn(0, 0, txtanotacion.Width, txtanotacion.Height, 20, 20);
+            Region regiontxtanotacion = Region.FromHrgn(hrgn);
+            importa.DeleteObject(hrgn);
             txtanotacion.Region = regiontxtanotacion;
         }
 
@@ -182,8 +191,8 @@ namespace RenriRa
             else
             {
                 // The largest scroll value puts the last row in the third slot. Example: 5 rows
-                // give Maximum 2, and value 2 shows rows 2 to 4.
-                vScroll.Maximum = MySelect.Table.Rows.Count - 3;
+                // give Maximum 2, and value 2 shows rows 2 to 4; up to 3 rows give 0.
+                vScroll.Maximum = Math.Max(MySelect.Table.Rows.Count - 3, 0);
             }
 
             panel_all.Visible = true;
@@ -198,20 +207,13 @@ namespace RenriRa
         {
             // pos_registro enters holding the row index shown in control_registro3, so subtracting
             // 2 gives the first shown row. Example: rows 0 to 2 are shown and pos is 2; scrolling
-            // down gives 0, then 1, then paints rows 1 to 3 and leaves pos at 3.
+            // down one step gives 0, then 1, then paints rows 1 to 3 and leaves pos at 3.
             pos_registro -= 2;
             if (panel_all.Visible)
             {
-                // temp_value_scroll holds the previous scroll value, so comparing it with the new
-                // one tells the direction. The window moves one row per event.
-                if (temp_value_scroll < vScroll.Value)
-                {
-                    pos_registro++;
-                }
-                else
-                {
-                    pos_registro--;
-                }
+                // temp_value_scroll holds the previous scroll value, so the window moves by as many
+                // rows as the value did: one for an arrow, more for a drag of the thumb.
+                pos_registro += vScroll.Value - temp_value_scroll;
 
                 if (MySelect.Table.Rows.Count > pos_registro)
                 {

@@ -38,7 +38,9 @@ namespace RenriRa
             /*Redimensionamos el formulario*/
             this.Size = new Size(width, height);
             /*Redondeamos las esquinas del Formulario*/
-            this.Region = Region.FromHrgn(importa.CreateRoundRectRgn(0, 0, width, height, 60, 60));
+            IntPtr region = importa.CreateRoundRectRgn(0, 0, width, height, 60, 60);
+            this.Region = Region.FromHrgn(region);
+            importa.DeleteObject(region);
         }
 
         #region Eventos
@@ -57,10 +59,12 @@ namespace RenriRa
             // Carried-over students are looked up in the cycle whose id is one below the current
             // one, e.g. cycle 12 reads cycle 11.
             int ciclo = herpad.cicloEscolar.Idciclo_escolar-1;
-            query = "create table if not exists " + nombre_tabla + " (clave varchar(7) not null,nombre varchar(80) not null,apaterno varchar(80) not null,amaterno varchar(80) not null,idgrupos int(11) not null, primary key (clave));";
+            // A temporary table is this connection's own, so two teachers loading the same group
+            // do not empty or drop each other's list.
+            query = "create temporary table if not exists " + nombre_tabla + " (clave varchar(7) not null,nombre varchar(80) not null,apaterno varchar(80) not null,amaterno varchar(80) not null,idgrupos int(11) not null, primary key (clave));";
             // Any earlier run that returned before the drop leaves its rows behind, so the table
-            // is emptied before use. Because clave is the primary key, a student found by both
-            // inserts makes the second one fail and stops the load.
+            // is emptied before use. clave is the primary key, so a student found by both inserts
+            // is listed once, from the current cycle.
             query += "truncate " + nombre_tabla + ";";
             MySelect = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion);
 
@@ -78,7 +82,7 @@ namespace RenriRa
 
 
             //Capturamos Alumnos de cambio de ciclo  escolar
-           query = "insert into " + nombre_tabla + " (select a.clave,a.nombre,a.apaterno,a.amaterno,b.idgrupos_nvo ";
+           query = "insert ignore into " + nombre_tabla + " (select a.clave,a.nombre,a.apaterno,a.amaterno,b.idgrupos_nvo ";
            query += "from alumnos as a join cambio_ciclo as b on (b.idgrupos_nvo=" + herpad.Grado_grupo.Idgrupos_ + " and a.idtbcentros=b.idtbcentros) ";
                                // A student counts as carried over when their group in the previous
                                // cycle is mapped by cambio_ciclo to this group.

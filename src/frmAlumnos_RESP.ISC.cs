@@ -77,7 +77,9 @@ public partial class frmAlumnos_RESP : System.Windows.Forms.Form {
         this.Size = new System.Drawing.Size(width, height);
         // The borderless form is clipped to a rectangle with rounded 60-pixel corners. Drawing and
         // clicks outside that shape are lost.
-        this.Region = System.Drawing.Region.FromHrgn(importa.CreateRoundRectRgn(0, 0, width, height, 60, 60));
+        IntPtr region = importa.CreateRoundRectRgn(0, 0, width, height, 60, 60);
+        this.Region = System.Drawing.Region.FromHrgn(region);
+        importa.DeleteObject(region);
     }
 
     #endregion
@@ -165,7 +167,8 @@ public partial class frmAlumnos_RESP : System.Windows.Forms.Form {
             bool ndato = !Convert.ToBoolean(grdVAlumnos.GetRowCellValue(row, "dia"));
             query = "update lms_asistencias a join alumnos b on a.clave=b.clave and a.idciclo_escolar=b.idciclo_escolar and a.idtbcentros=b.idtbCentros set a.asistencia=" +
                     ndato + " where a.idgrupos=" + grdVAlumnos.GetRowCellValue(row, "idgrupos").ToString() + " and a.idmaterias=" + herpad.nidMaterias  +
-                    " and b.idciclo_escolar=" + herpad.cicloEscolar.Idciclo_escolar + " and b.status=1 and a.clave='" + MySqlHelper.EscapeString(grdVAlumnos.GetRowCellValue(row, "clave").ToString()) + "'";
+                    " and b.idciclo_escolar=" + herpad.cicloEscolar.Idciclo_escolar + " and b.status=1 and a.clave='" + MySqlHelper.EscapeString(grdVAlumnos.GetRowCellValue(row, "clave").ToString()) + "'" +
+                    " and a.fecha=DATE_FORMAT(now(),'%Y-%m-%d')";
             MySelect = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion);
             if(Checar.Error_Query(MySelect)) { return; }
         }
@@ -281,13 +284,14 @@ public partial class frmAlumnos_RESP : System.Windows.Forms.Form {
                 row = tabla.NewRow();
                 row["clave"] = Data.Table.Rows[i]["clave"].ToString();
                 row["nombre"] = Data.Table.Rows[i]["nombre"].ToString();
-                // A student's first record always goes to column 2, the first date column. With
-                // columns clave, nombre, d1, d2, d3, a student's records for d1, d2 and d3 fill
-                // columns 2, 3 and 4.
-                row[2] = Data.Table.Rows[i]["asistencia"].ToString();
+                // A student's first record goes to the column of its date, and the search for the
+                // next record starts after it. With columns clave, nombre, d1, d2, d3, a student
+                // whose records start on d2 fills columns 3 and 4.
+                y = tabla.Columns.IndexOf(Convert.ToDateTime(Data.Table.Rows[i]["fecha"]).ToString("yyyy-MM-dd")) + 1;
+                if (y > 2)
+                    row[y - 1] = Data.Table.Rows[i]["asistencia"].ToString();
                 tabla.Rows.Add(row);
                 clave = Data.Table.Rows[i]["clave"].ToString();
-                y = 3;
             }
             else {
                 // Searching starts at y, just after the previous match, so records must come in
@@ -318,16 +322,17 @@ public partial class frmAlumnos_RESP : System.Windows.Forms.Form {
     }
 
     private void cmbBimestre_SelectedIndexChanged(object sender, System.EventArgs e) {
-        // Lists the months of herpad.agenda.bimestre that lie strictly between the agenda rows of
-        // the cycle's start month and end month, up to the current month. The start and end months
+        // Lists the months of the chosen period that lie strictly between the agenda rows of the
+        // cycle's start month and end month, up to the current month. The start and end months
         // themselves are left out.
         query = "select numero,anio,descrip as mes,date_format(now(),'%m')mes_act from agenda where (idagenda>(select idagenda from agenda where numero=(select " +
                 "date_format(fecha_inicio,'%m')from ciclo_escolar where idciclo_escolar=" + herpad.cicloEscolar.Idciclo_escolar + ") and anio=(select date_format(fecha_inicio,'%Y')from ciclo_escolar " +
                 "where idciclo_escolar=" + herpad.cicloEscolar.Idciclo_escolar + ")) and idagenda<(select idagenda from agenda where numero=(select date_format(fecha_fin,'%m')from ciclo_escolar where " +
                 "idciclo_escolar=" + herpad.cicloEscolar.Idciclo_escolar + ") and anio=(select date_format(fecha_fin,'%Y')from ciclo_escolar where idciclo_escolar=" + herpad.cicloEscolar.Idciclo_escolar + ")))" +
-                " and idagenda<=(select idagenda from agenda where numero=date_format(now(),'%m') and anio=date_format(now(),'%Y')) and bimestre=" + herpad.agenda.bimestre + " order by idagenda";
+                " and idagenda<=(select idagenda from agenda where numero=date_format(now(),'%m') and anio=date_format(now(),'%Y')) and bimestre=" + MyBimestre.Table.Rows[cmbBimestre.SelectedIndex]["bimestre"] + " order by idagenda";
         MyMes = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion);
         if(Checar.Error_Query(MyMes)) { return; }
+        cmbMes.Properties.Items.Clear();
         int j = 0;
         for(int i=0;i < MyMes.Table.Rows.Count;i++) {
             cmbMes.Properties.Items.Add(MyMes.Table.Rows[i]["mes"]);
@@ -356,7 +361,8 @@ public partial class frmAlumnos_RESP : System.Windows.Forms.Form {
 
     private void tabla_calificaciones() {
         query = "select a.clave,concat_ws(' ',a.apaterno,a.amaterno,a.nombre)as nombre,b.idgrupos,b.bimestre,b.idmaterias,b.calificacion " +
-                "from alumnos a join calificaciones b on a.clave=b.CLAVE where b.idtbCentros=" + herpad.nidtbCentros + " and b.idciclo_escolar=" + herpad.cicloEscolar.Idciclo_escolar + 
+                "from alumnos a join calificaciones b on a.clave=b.CLAVE and a.idtbCentros=b.idtbcentros and a.idciclo_escolar=(select max(c.idciclo_escolar) " +
+                "from alumnos c where c.clave=b.clave and c.idtbcentros=b.idtbcentros and c.idciclo_escolar<=b.idciclo_escolar) where b.idtbCentros=" + herpad.nidtbCentros + " and b.idciclo_escolar=" + herpad.cicloEscolar.Idciclo_escolar + 
                 " and b.idgrupos=" + herpad.nIdGrupos + " and b.idmaterias=" + herpad.nidMaterias+
                 " order by b.bimestre,a.apaterno,a.amaterno,a.nombre";
         clsGlobal.SelectRM datos = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion);
@@ -371,11 +377,12 @@ public partial class frmAlumnos_RESP : System.Windows.Forms.Form {
         tabla.Columns.Add("bim5");
         tabla.Columns.Add("promedio");
 
+        tabla.PrimaryKey = new DataColumn[] { tabla.Columns["clave"] };
+
         DataRow row;
-        int nrow = -1;
         string bimestre="1";
         // Relies on the query ordering by period, then by name. Period 1 rows create the table
-        // rows, and every later period refills them from the top.
+        // rows, and every later period fills the row of the same clave.
         for(int i=0;i < datos.Table.Rows.Count;i++) {
             if(datos.Table.Rows[i]["bimestre"].ToString() == "1") {
                 row = tabla.NewRow();                
@@ -385,17 +392,18 @@ public partial class frmAlumnos_RESP : System.Windows.Forms.Form {
                 tabla.Rows.Add(row);
             }
             else {
-                if(bimestre!=datos.Table.Rows[i]["bimestre"].ToString()) {
-                    bimestre = datos.Table.Rows[i]["bimestre"].ToString();
-                    nrow = 0;
-                }
                 bimestre = datos.Table.Rows[i]["bimestre"].ToString();
-                // Later periods are matched to students by position, not by clave: the n-th row of
-                // each later period goes into the n-th row created from period 1. Every period
-                // must list the same students in the same order as period 1, and the period value
-                // must be 1 to 5 so that "bim" + value names an existing column.
-                tabla.Rows[nrow]["bim"+bimestre] = datos.Table.Rows[i]["calificacion"].ToString();
-                nrow++;                
+                // Later periods are matched to students by clave; a student with no period 1 row,
+                // such as one enrolled later, gets a row of their own. The period value must be 1
+                // to 5 so that "bim" + value names an existing column.
+                row = tabla.Rows.Find(datos.Table.Rows[i]["clave"].ToString());
+                if(row == null) {
+                    row = tabla.NewRow();
+                    row["clave"] = datos.Table.Rows[i]["clave"].ToString();
+                    row["nombre"] = datos.Table.Rows[i]["nombre"].ToString();
+                    tabla.Rows.Add(row);
+                }
+                row["bim"+bimestre] = datos.Table.Rows[i]["calificacion"].ToString();
             }
         }
         grdAlumnos3.DataSource = tabla;

@@ -19,7 +19,9 @@ namespace RenriRa {
         public frmCalificaciones(int width,int height) {
             InitializeComponent();
             this.Size = new Size(width, height);
-            this.Region = Region.FromHrgn(importa.CreateRoundRectRgn(0, 0, width, height, 60, 60));
+            IntPtr region = importa.CreateRoundRectRgn(0, 0, width, height, 60, 60);
+            this.Region = Region.FromHrgn(region);
+            importa.DeleteObject(region);
         }
         private void frmCalificaciones_FormClosed(object sender, FormClosedEventArgs e) {
             m_frmCalificaciones = null;
@@ -91,17 +93,17 @@ namespace RenriRa {
                 string temp = "Captura" + herpad.Grado_grupo.Idgrupos_ + herpad.tipo_materia;
                 int ciclo = herpad.cicloEscolar.Idciclo_escolar - 1;
                 //Crear una tabla temporal
-                query = "create table if not exists " + temp + " (clave varchar(7) not null,nombre varchar(80) not null,apaterno varchar(80) not null,amaterno varchar(80) not null,idcarreras int(11) not null,idgrupos int(11) not null, primary key (clave));truncate " + temp + ";";
+                query = "create temporary table if not exists " + temp + " (clave varchar(7) not null,nombre varchar(80) not null,apaterno varchar(80) not null,amaterno varchar(80) not null,idcarreras int(11) not null,idgrupos int(11) not null, primary key (clave));truncate " + temp + ";";
                 MySelect = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion);
                 if (Checar.Error_Query(MySelect)) { return; }
                 //insertar los alumnos de ese grupo y centro
                 query = "insert into " + temp + " (select a.clave,a.nombre,a.apaterno,a.amaterno,a.idcarreras, a.idgrupos from alumnos as a where a.idgrupos=" + herpad.Grado_grupo.Idgrupos_ + " and a.status=1 and a.idtbcentros=" + herpad.nidtbCentros + " and a.idciclo_escolar =" + herpad.cicloEscolar.Idciclo_escolar + ")";
                 MySelect = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion);
                 if (Checar.Error_Query(MySelect)) { return; }
-                query = "insert into " + temp + " (select a.clave,a.nombre,a.apaterno,a.amaterno,b.idcarreras_nvo,b.idgrupos_nvo from alumnos as a join cambio_ciclo as b on (b.idgrupos_nvo=" + herpad.Grado_grupo.Idgrupos_ + " and a.idtbcentros=b.idtbcentros) where a.status=1 and a.idciclo_escolar= " + ciclo + " and a.idgrupos= b.idgrupos_act and a.idtbcentros=" + herpad.nidtbCentros + ")";
+                query = "insert ignore into " + temp + " (select a.clave,a.nombre,a.apaterno,a.amaterno,b.idcarreras_nvo,b.idgrupos_nvo from alumnos as a join cambio_ciclo as b on (b.idgrupos_nvo=" + herpad.Grado_grupo.Idgrupos_ + " and a.idtbcentros=b.idtbcentros) where a.status=1 and a.idciclo_escolar= " + ciclo + " and a.idgrupos= b.idgrupos_act and a.idtbcentros=" + herpad.nidtbCentros + ")";
                 MySelect = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion);
                 if (Checar.Error_Query(MySelect)) { return; }
-                query = "select a.clave,concat_ws(' ',a.apaterno,a.amaterno,a.nombre)as nombre,a.idcarreras,a.idgrupos,b.bimestre,b.idmaterias,b.idrubros,b.calificacion from " + temp + " as a left join calificaciones_detalle b on (a.clave=b.CLAVE and b.idmaterias=" + herpad.nidMaterias + " and b.bimestre=" + herpad.agenda.Bimestre + " and b.idciclo_escolar= " + herpad.cicloEscolar.Idciclo_escolar + ") order by a.apaterno,a.amaterno,a.nombre,b.idrubros";
+                query = "select a.clave,concat_ws(' ',a.apaterno,a.amaterno,a.nombre)as nombre,a.idcarreras,a.idgrupos,b.bimestre,b.idmaterias,b.idrubros,b.calificacion from " + temp + " as a left join calificaciones_detalle b on (a.clave=b.CLAVE and b.idtbcentros=" + herpad.nidtbCentros + " and b.idmaterias=" + herpad.nidMaterias + " and b.bimestre=" + herpad.agenda.Bimestre + " and b.idciclo_escolar= " + herpad.cicloEscolar.Idciclo_escolar + ") order by a.apaterno,a.amaterno,a.nombre,b.idrubros";
                 MySelect = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion);
                 if (Checar.Error_Query(MySelect)) { return; }
                 int irow = -1; string clave = "";

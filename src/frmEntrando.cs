@@ -118,8 +118,10 @@ namespace RenriRa
             catch (System.IO.FileLoadException fle)
             {
                 string archivo = fle.Message.Substring(fle.Message.IndexOf("'")+1, fle.Message.IndexOf(',')-1-fle.Message.IndexOf("'")) + ".dll";
-                this.Descarga_archivo("http://updates.example/update/" + archivo, System.Windows.Forms.Application.StartupPath + "\\" + archivo);
-                System.Windows.Forms.Application.Restart();
+                if (this.Descarga_archivo("http://updates.example/update/" + archivo, System.Windows.Forms.Application.StartupPath))
+                    System.Windows.Forms.Application.Restart();
+                else
+                    this.Cierra();
             }
         
         
@@ -355,6 +357,8 @@ namespace RenriRa
             }
             catch (Exception)
             {
+                this.TopMost = false;
+                this.Visible = false;
                 return false;
             }
             this.TopMost = false;
@@ -415,12 +419,13 @@ namespace RenriRa
                     
                     this.lblDesc_Act.Text = "";
                     this.lblDesc_Act.Refresh();
-                    FileStream oFileStream = new FileStream(System.Environment.CurrentDirectory + "\\act.bat", FileMode.OpenOrCreate, FileAccess.Write);     //crearemos el archivo
+                    FileStream oFileStream = new FileStream(System.Windows.Forms.Application.StartupPath + "\\act.bat", FileMode.OpenOrCreate, FileAccess.Write);     //crearemos el archivo
                     StreamWriter miwriter = new StreamWriter(oFileStream); // return value is a streamwriter.
                     miwriter.WriteLine("@echo off" + Convert.ToChar(13) + Convert.ToChar(10) + "ping -n 5 localhost > nul" + Convert.ToChar(13) + Convert.ToChar(10) + "unrar.exe e -y \"" + nombre + ".rar\"" + Convert.ToChar(13) + Convert.ToChar(10) + "del \"" + nombre + ".rar\"" + Convert.ToChar(13) + Convert.ToChar(10) + "start \"\" \"" + nombre + ".exe\"" + Convert.ToChar(13) + Convert.ToChar(10) + "del act.bat" + Convert.ToChar(13) + Convert.ToChar(10) + "exit");
                     miwriter.Close();
                     Process p = new Process();
-                    p.StartInfo.FileName = System.Environment.CurrentDirectory + "\\act.bat";
+                    p.StartInfo.FileName = System.Windows.Forms.Application.StartupPath + "\\act.bat";
+                    p.StartInfo.WorkingDirectory = System.Windows.Forms.Application.StartupPath;
                     p.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden;
                     this.TopMost = false;
                     this.Visible = false;
@@ -443,6 +448,7 @@ namespace RenriRa
         // fucion para crear desde el webresponse y un webrequest un archivo
         private void archivoBinario(ref WebResponse WRRespuesta)
         {
+            BinaryWriter Escritura = null;
             try
             {
                 long lRecibidos = WRRespuesta.ContentLength;
@@ -452,7 +458,7 @@ namespace RenriRa
                 //ABRIR EL RESPONSE PARA LECTURA
                 BinaryReader BRRespuesta = new BinaryReader(WRRespuesta.GetResponseStream());
                 //CREAR EL ARCHIVO
-                BinaryWriter Escritura = new BinaryWriter(new FileStream(this.nFile, System.IO.FileMode.Create, System.IO.FileAccess.Write, System.IO.FileShare.None));
+                Escritura = new BinaryWriter(new FileStream(this.nFile, System.IO.FileMode.Create, System.IO.FileAccess.Write, System.IO.FileShare.None));
                 //Lo primero es leer los datos que envía el servidor
                 iVeces = BRRespuesta.Read(Buffer, 0, 1024);
                 while (iVeces > 0)
@@ -467,12 +473,17 @@ namespace RenriRa
                     // volvemos a leer otra cantidad de bytes mientras queden por leer
                     iVeces = BRRespuesta.Read(Buffer, 0, 1024);
                 }
-                Escritura.Close();
-                WRRespuesta.Close();
             }
             catch (Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show(ex.Message);
+                throw;
+            }
+            finally
+            {
+                if (Escritura != null)
+                    Escritura.Close();
+                WRRespuesta.Close();
             }
         }
         // evento de la descarga 

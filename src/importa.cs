@@ -15,5 +15,9 @@ namespace RenriRa
          int nWidthEllipse,// width of ellipse
          int nHeightEllipse  // height of ellipse
         );
+
+        // Region.FromHrgn copies the region, so the handle is deleted once the copy is made.
+        [DllImport("Gdi32.dll")]
+        public static extern bool DeleteObject(IntPtr hObject);
     }
 }

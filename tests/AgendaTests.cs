@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraScheduler;
 using DevExpress.XtraScheduler.Demos;
@@ -64,6 +65,40 @@ namespace RenriRa.Tests
             Editar(control, leida, null, null, "Eliminar");
             Assert.Equal("Se Elimino Correctamente el dato en la Agenda", Entorno.Mensajes.Last());
             Assert.Equal(1, Entorno.Consulta(principal, "select * from tareas").Table.Rows.Count);
+            principal.Close();
+        }
+
+        /// <summary>Raises one of the storage's events for several appointments at once.</summary>
+        static void Avisar(SchedulerStorage storage, string evento, params Appointment[] citas)
+        {
+            object argumentos = Activator.CreateInstance(typeof(PersistentObjectsEventArgs), BindingFlags.Instance | BindingFlags.NonPublic,
+                null, new object[] { citas }, null);
+            ((Delegate)Entorno.Campo(storage, evento)).DynamicInvoke(storage, argumentos);
+        }
+
+        [Fact]
+        public void VariasCitasCambianYSeEliminanDeUnaVez()
+        {
+            FrmPrincipal principal = Entorno.Principal();
+            Entorno.Consulta(principal, "insert into tareas (Created, finish, Subject, Employee, last_update) " +
+                "values (timestamp(curdate(), '12:00:00'), timestamp(curdate(), '13:00:00'), 'Comida', 10, now())");
+            CalendarioFechas calendario = Entorno.Buscar<CalendarioFechas>(principal, "calendarioFechas1");
+            calendario.buscarAgenda(principal, 1);
+            SchedulerStorage storage = (SchedulerStorage)Entorno.Campo(calendario, "schedulerStorage1");
+            Appointment[] citas = storage.Appointments.ToArray();
+            Assert.Equal(2, citas.Length);
+
+            // Both move a day later, as a drag of the two selected would move them.
+            foreach (Appointment cita in citas)
+            {
+                cita.Start = cita.Start.AddDays(1);
+                cita.End = cita.End.AddDays(1);
+            }
+            Avisar(storage, "appointmentsChanged", citas);
+            Assert.Equal(2, Entorno.Consulta(principal, "select * from tareas where date(Created) >= curdate() + interval 1 day").Table.Rows.Count);
+
+            Avisar(storage, "appointmentsDeleted", citas);
+            Assert.Empty(Entorno.Consulta(principal, "select * from tareas").Table.Rows.Cast<System.Data.DataRow>());
             principal.Close();
         }
     }

@@ -39,9 +39,18 @@ namespace RenriRa.Tests
             Assert.Equal("OBSERVACIONES | A", alumnos.lblTitulo.Text);
             // The inactive student and the other group's are left out; CARLA MENDEZ comes from the
             // last cycle's group 9.
-            Assert.Equal(new[] { "BECERRA LOPEZ ANA", "GARCIA PEREZ LUIS ALBERTO", "MENDEZ SOTO CARLA", "ZAVALA RUIZ JORGE" },
-                Enumerable.Range(0, 4).Select(i => vista.GetRowCellValue(i, "nombre").ToString()));
+            string[] nombres = { "BECERRA LOPEZ ANA", "GARCIA PEREZ LUIS ALBERTO", "MENDEZ SOTO CARLA", "ZAVALA RUIZ JORGE" };
+            Assert.Equal(nombres, Enumerable.Range(0, 4).Select(i => vista.GetRowCellValue(i, "nombre").ToString()));
             Assert.Null(vista.GetRowCellValue(4, "nombre"));
+            alumnos.Close();
+
+            // Enrolled in this cycle too, she is listed once.
+            Entorno.Consulta(principal, "insert into alumnos values ('A004', 'CARLA', 'MENDEZ', 'SOTO', 2, 2, 1, 1, 1)");
+            alumnos = Abrir(principal);
+            vista = (GridView)Entorno.Campo(alumnos, "grdVAlumnos");
+            Assert.Equal(nombres, Enumerable.Range(0, 4).Select(i => vista.GetRowCellValue(i, "nombre").ToString()));
+            Assert.Null(vista.GetRowCellValue(4, "nombre"));
+            Assert.Empty(Entorno.Mensajes);
             alumnos.Close();
             principal.Close();
         }

@@ -1,4 +1,5 @@
 using System.Linq;
+using MySql.Data.MySqlClient;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
@@ -35,7 +36,15 @@ namespace RenriRa.Tests
         public void UnaCalificacionLlegaAlDetalleYAlBimestre()
         {
             FrmPrincipal principal = ConClase();
+            // Another teacher's client holds its own list of the same group under the same name.
+            MySqlConnection otro = new MySqlConnection(Entorno.Cadena);
+            otro.Open();
+            new MySqlCommand("create table Captura1A (clave varchar(7) not null,nombre varchar(80) not null,apaterno varchar(80) not null," +
+                "amaterno varchar(80) not null,idcarreras int(11) not null,idgrupos int(11) not null, primary key (clave));" +
+                "insert into Captura1A values ('A001','','','',1,1)", otro).ExecuteNonQuery();
             frmCalificaciones forma = AbrirCalificaciones(principal);
+            Assert.Equal(1L, new MySqlCommand("select count(*) from Captura1A", otro).ExecuteScalar());
+            otro.Close();
             GridView vista = (GridView)Entorno.Campo(forma, "grdVAlumnos3");
             Assert.Equal("CALIFICACIONES | MATEMATICAS | A", forma.lblTitulo.Text);
             Assert.Equal(new[] { "ALUMNOS", "TAREAS", "EXAMEN", "CALIFICACION" }, vista.Columns.Cast<GridColumn>().Select(c => c.Caption));
@@ -75,16 +84,29 @@ namespace RenriRa.Tests
             principal.Close();
         }
 
+        static frmAlumnos_RESP AbrirAlumnos(FrmPrincipal principal)
+        {
+            frmAlumnos_RESP forma = frmAlumnos_RESP.GetChildInstance(principal.Width, principal.Height);
+            forma.herpad = principal;
+            forma.Show();
+            return forma;
+        }
+
         [Fact]
         public void AlumnosGuardaLaCalificacionDelBimestre()
         {
             FrmPrincipal principal = ConClase();
-            frmAlumnos_RESP forma = frmAlumnos_RESP.GetChildInstance(principal.Width, principal.Height);
-            forma.herpad = principal;
-            forma.Show();
+            // GARCIA is also enrolled in the last cycle and in centre 3; ARIAS came in period 2.
+            Entorno.Consulta(principal, "insert into alumnos values ('A001', 'LUIS', 'GARCIA', 'PEREZ', 2, 1, 1, 9, 1), " +
+                "('A001', 'LUIS', 'GARCIA', 'PEREZ', 3, 2, 1, 1, 1), ('A006', 'SOFIA', 'ARIAS', 'LEON', 2, 2, 1, 1, 1)");
+            Entorno.Consulta(principal, "insert into calificaciones values ('A006', 2, 2, 1, 1, 2, 1, 6, curdate(), 'N', now())");
+            frmAlumnos_RESP forma = AbrirAlumnos(principal);
             GridView vista = (GridView)Entorno.Campo(forma, "grdVAlumnos3");
             Assert.Equal("ALUMNOS | MATEMATICAS | 1°", forma.lblTitulo.Text);
             Assert.Equal("9.00", vista.GetRowCellValue(0, "bim1"));
+            Assert.Equal(new[] { "GARCIA PEREZ LUIS ALBERTO|8.00|0.00", "ARIAS LEON SOFIA||6.00" },
+                new[] { 1, 4 }.Select(i => vista.GetRowCellValue(i, "nombre") + "|" + vista.GetRowCellValue(i, "bim1") + "|" + vista.GetRowCellValue(i, "bim2")));
+            Assert.Null(vista.GetRowCellValue(5, "nombre"));
             Assert.False(((GridColumn)Entorno.Campo(forma, "col_bim1")).OptionsColumn.AllowEdit);
             Assert.True(((GridColumn)Entorno.Campo(forma, "col_bim2")).OptionsColumn.AllowEdit);
 
@@ -92,6 +114,43 @@ namespace RenriRa.Tests
             Assert.Equal("8.00", Valor(principal, "select calificacion from calificaciones where clave='A001' and bimestre=2 and idmaterias=1"));
             vista.SetRowCellValue(3, "bim2", "7.5");
             Assert.Equal("", vista.GetRowCellValue(3, "bim2"));
+            Assert.Empty(Entorno.Mensajes);
+            forma.Close();
+            principal.Close();
+        }
+
+        [Fact]
+        public void AsistenciasDelGrupo()
+        {
+            FrmPrincipal principal = ConClase();
+            // BECERRA, first in the list, gives the month's columns: the 1st and the 2nd.
+            string dia1 = System.DateTime.Today.ToString("yyyy-MM-01"), dia2 = System.DateTime.Today.ToString("yyyy-MM-02");
+            Entorno.Consulta(principal, "delete from lms_asistencias where clave in ('A002','A003')");
+            Entorno.Consulta(principal, "insert into lms_asistencias (idtbcentros, idciclo_escolar, clave, idgrupos, idmaterias, fecha, asistencia) values " +
+                "(2, 2, 'A002', 1, 1, '" + dia1 + "', 1), (2, 2, 'A002', 1, 1, '" + dia2 + "', 1), (2, 2, 'A003', 1, 1, '" + dia2 + "', 0)");
+            frmAlumnos_RESP forma = AbrirAlumnos(principal);
+
+            // Today's attendance of GARCIA is taken off; his other days stay as they were.
+            GridView hoy = (GridView)Entorno.Campo(forma, "grdVAlumnos");
+            DataGridView rejilla = (DataGridView)Entorno.Campo(forma, "grdAlumnos");
+            int fila = Enumerable.Range(0, rejilla.Rows.Count).First(i => "A001".Equals(hoy.GetRowCellValue(i, "clave")));
+            int dia = rejilla.Columns.Cast<DataGridViewColumn>().First(c => (c.Tag as GridColumn)?.FieldName == "dia").Index;
+            rejilla.Rows[fila].Cells[dia].Value = false;
+            Assert.Equal("False", Valor(principal, "select asistencia from lms_asistencias where clave='A001' and fecha=curdate()"));
+            Assert.Equal("3", Valor(principal, "select count(*) from lms_asistencias where clave='A001' and asistencia=1"));
+
+            // ZAVALA's only record, of the 2nd, shows under the 2nd.
+            GridView mes = (GridView)Entorno.Campo(forma, "grdVAlumnos2");
+            int zavala = Enumerable.Range(0, 3).First(i => "A003".Equals(mes.GetRowCellValue(i, "clave")));
+            Assert.Equal("|false", mes.GetRowCellValue(zavala, dia1) + "|" + mes.GetRowCellValue(zavala, dia2));
+
+            // Each period lists its own months, once.
+            ComboBox bimestres = (ComboBox)Entorno.Campo(forma, "cmbBimestre"), meses = (ComboBox)Entorno.Campo(forma, "cmbMes");
+            bimestres.SelectedIndex = 0;
+            Assert.Equal(new[] { Valor(principal, "select descrip from agenda where idagenda=2") }, meses.Items.Cast<object>().Select(m => m.ToString()));
+            bimestres.SelectedIndex = 1;
+            Assert.Equal(new[] { Valor(principal, "select descrip from agenda where idagenda=3"), Valor(principal, "select descrip from agenda where idagenda=4") },
+                meses.Items.Cast<object>().Select(m => m.ToString()));
             Assert.Empty(Entorno.Mensajes);
             forma.Close();
             principal.Close();
@@ -144,6 +203,9 @@ namespace RenriRa.Tests
             scroll.Value = 2;
             Assert.Equal(new[] { "Participacion", "Falta", "Junta de padres" }, registros.Select(r => r.titulo));
             Assert.Equal(System.DateTime.Today.AddDays(-4).ToString("dd-MM-yyyy"), registros[2].fecha);
+            // Back to the top in one move.
+            scroll.Value = 0;
+            Assert.Equal(new[] { "Examen", "Tarea", "Participacion" }, registros.Select(r => r.titulo));
             principal.Close();
         }
     }

@@ -18,6 +18,8 @@ namespace RenriRa.Tests
     public static class Entorno
     {
         public static readonly List<string> Mensajes = new List<string>();
+        /// <summary>The program's connection to the database of db/iniciar.sh.</summary>
+        public const string Cadena = "Password=renrira2017;User Id=renrira;Host=127.0.0.1;Database=renrira;Allow User Variables=True";
         static Timer cierraMensajes;
 
         public static string Raiz
@@ -53,16 +55,9 @@ namespace RenriRa.Tests
         public static FrmPrincipal Principal(bool entrar = true)
         {
             ReiniciarBase();
-            Mensajes.Clear();
-            if (cierraMensajes == null)
-            {
-                cierraMensajes = new Timer { Interval = 50 };
-                cierraMensajes.Tick += CerrarMensajes;
-                cierraMensajes.Start();
-            }
+            CerrarMensajesAlAparecer();
             clsGlobal global = new clsGlobal();
-            global.conexion = new MySql.Data.MySqlClient.MySqlConnection(
-                "Password=renrira2017;User Id=renrira;Host=127.0.0.1;Database=renrira;Allow User Variables=True");
+            global.conexion = new MySql.Data.MySqlClient.MySqlConnection(Cadena);
             global.conexion.Open();
             FrmPrincipal principal = new FrmPrincipal { varEntorno = global, nidtbCentros = "2" };
             principal.Show();
@@ -70,6 +65,18 @@ namespace RenriRa.Tests
             if (entrar)
                 Entrar(principal, "profesor", "clave123");
             return principal;
+        }
+
+        /// <summary>From here on, each message box is closed and its text kept in Mensajes.</summary>
+        public static void CerrarMensajesAlAparecer()
+        {
+            Mensajes.Clear();
+            if (cierraMensajes == null)
+            {
+                cierraMensajes = new Timer { Interval = 50 };
+                cierraMensajes.Tick += CerrarMensajes;
+                cierraMensajes.Start();
+            }
         }
 
         public static void Entrar(FrmPrincipal principal, string usuario, string password)

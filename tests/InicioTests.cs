@@ -78,7 +78,7 @@ namespace RenriRa.Tests
             {
                 try
                 {
-                    for (int i = 0; i < nombres.Length; i++)
+                    for (int i = 0; i <= nombres.Length; i++)
                     {
                         HttpListenerContext peticion = servidor.GetContext();
                         byte[] datos = Contenido(peticion.Request.Url.Segments[1]);
@@ -95,6 +95,7 @@ namespace RenriRa.Tests
                 Directory.Delete(destino, true);
             Directory.CreateDirectory(destino);
             frmEntrando entrando = new frmEntrando();
+            Entorno.CerrarMensajesAlAparecer();
             try
             {
                 foreach (string nombre in nombres)
@@ -102,6 +103,9 @@ namespace RenriRa.Tests
                     Assert.True(entrando.Descarga_archivo(url + nombre, destino), nombre);
                     Assert.Equal(Contenido(nombre), File.ReadAllBytes(Path.Combine(destino, nombre)));
                 }
+                // A file that cannot be written is a failed download, not a finished one.
+                Assert.False(entrando.Descarga_archivo(url + "manual.txt", Path.Combine(destino, "no-existe")));
+                Assert.Single(Entorno.Mensajes);
             }
             finally
             {
@@ -118,6 +122,23 @@ namespace RenriRa.Tests
             for (int i = 0; i < datos.Length; i++)
                 datos[i] = (byte)(nombre[i % nombre.Length] + i);
             return datos;
+        }
+
+        [Fact]
+        public void UnErrorDeConexionQueSeRepiteNoSeReintentaSinFin()
+        {
+            Entorno.ReiniciarBase();
+            clsGlobal global = new clsGlobal { conexion = new MySql.Data.MySqlClient.MySqlConnection(Entorno.Cadena) };
+            global.SelectMQ("insert into Version values (99, '', '')", global.conexion);
+            // Fails with a dropped connection's message for as long as Version 99 is there.
+            clsGlobal.SelectRM resultado = null;
+            Thread consulta = new Thread(() => resultado = global.SelectMQ("begin not atomic if exists (select * from Version where idVersion = 99) then " +
+                "signal sqlstate '08S01' set message_text = 'Lost connection to MySQL server during query'; end if; end", global.conexion)) { IsBackground = true };
+            consulta.Start();
+            bool termino = consulta.Join(10000);
+            new clsGlobal().SelectMQ("delete from Version where idVersion = 99", new MySql.Data.MySqlClient.MySqlConnection(Entorno.Cadena));
+            Assert.True(termino);
+            Assert.Equal("Lost connection to MySQL server during query", resultado.errors[0]);
         }
 
         [Fact]

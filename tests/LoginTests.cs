@@ -18,6 +18,12 @@ namespace RenriRa.Tests
             Assert.False(Entorno.Buscar<Control>(principal, "ctrl_login1").Visible);
             Assert.True(Entorno.Buscar<Control>(principal, "panel_iconos").Visible);
             Assert.Empty(Entorno.Mensajes);
+            int anio = System.DateTime.Today.AddMonths(-3).Year;
+            Assert.Equal(anio + "-" + (anio + 1), principal.cicloEscolar.Ciclo_escolar);
+
+            // With no agenda that covers today there is none, and no error.
+            Entorno.Consulta(principal, "delete from agenda");
+            Assert.Null(new AccesoPrincipal(principal.varEntorno, "2").DatosDeLaGenda());
             principal.Close();
         }
 

@@ -38,7 +38,9 @@ namespace RenriRa.Controles
 		public CalendarioFechas()
 		{
 			this.InitializeComponent();
-			this.Region = Region.FromHrgn(importa.CreateRoundRectRgn(15, 15, this.Width, this.Height, 10, 30));
+			IntPtr region = importa.CreateRoundRectRgn(15, 15, this.Width, this.Height, 10, 30);
+			this.Region = Region.FromHrgn(region);
+			importa.DeleteObject(region);
 		}
 		private void PrepareViews(int tipo_vista)
 		{
@@ -110,6 +112,7 @@ namespace RenriRa.Controles
 			MyAppointmentEditForm myAppointmentEditForm = new MyAppointmentEditForm((SchedulerControl)sender, appointment, openRecurrenceForm);
 			((UserLookAndFeel)myAppointmentEditForm.LookAndFeel).ParentLookAndFeel = this.schedulerControl1.LookAndFeel.ParentLookAndFeel;
 			e.DialogResult = myAppointmentEditForm.ShowDialog();
+			myAppointmentEditForm.Dispose();
 			e.Handled = true;
 			if (appointment.Type == AppointmentType.Pattern && this.schedulerControl1.SelectedAppointments.Contains(appointment))
 			{
@@ -120,25 +123,31 @@ namespace RenriRa.Controles
 		private void schedulerStorage1_AppointmentsChanged(object sender, PersistentObjectsEventArgs e)
 		{
 			string text = "";
-			Appointment appointment = (Appointment)e.Objects[0];
-			text = this.agendaAlumos.movimientosAPP(appointment, this.principal, 2);
-			MessageBox.Show(text, "Movimientos agenda");
+			foreach (Appointment appointment in e.Objects)
+			{
+				text = this.agendaAlumos.movimientosAPP(appointment, this.principal, 2);
+				MessageBox.Show(text, "Movimientos agenda");
+			}
 		}
 		private void schedulerStorage1_AppointmentsDeleted(object sender, PersistentObjectsEventArgs e)
 		{
 			string text = "";
-			Appointment appointment = (Appointment)e.Objects[0];
-			text = this.agendaAlumos.movimientosAPP(appointment, this.principal, 3);
-			MessageBox.Show(text, "Movimientos agenda");
+			foreach (Appointment appointment in e.Objects)
+			{
+				text = this.agendaAlumos.movimientosAPP(appointment, this.principal, 3);
+				MessageBox.Show(text, "Movimientos agenda");
+			}
 		}
 		private void schedulerStorage1_AppointmentsInserted(object sender, PersistentObjectsEventArgs e)
 		{
 			string text = "";
 			if (this.start)
 			{
-				Appointment appointment = (Appointment)e.Objects[0];
-				text = this.agendaAlumos.movimientosAPP(appointment, this.principal, 1);
-				MessageBox.Show(text, "Movimientos agenda");
+				foreach (Appointment appointment in e.Objects)
+				{
+					text = this.agendaAlumos.movimientosAPP(appointment, this.principal, 1);
+					MessageBox.Show(text, "Movimientos agenda");
+				}
 			}
 		}
 		private void btnSalir_Click(object sender, EventArgs e)

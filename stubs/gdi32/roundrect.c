@@ -1,6 +1,6 @@
-/* Stand-in for CreateRoundRectRgn of Windows' Gdi32.dll, which Mono's libgdiplus lacks.
- * Under Mono an HRGN is a libgdiplus region, so this builds a rounded (or plain) rectangle
- * path and returns the region made from it; Region.FromHrgn clones it.
+/* Stand-in for CreateRoundRectRgn and DeleteObject of Windows' Gdi32.dll, which Mono's libgdiplus
+ * lacks. Under Mono an HRGN is a libgdiplus region, so this builds a rounded (or plain) rectangle
+ * path and returns the region made from it; Region.FromHrgn clones it, and DeleteObject frees it.
  * Mapped from Gdi32.dll in src/App.config; built next to the program by src/RenriRa.csproj. */
 #include <dlfcn.h>
 #include <stddef.h>
@@ -11,11 +11,15 @@ typedef int (*AddRect)(void *, int, int, int, int);
 typedef int (*OnePath)(void *);
 typedef int (*RegionPath)(void *, void **);
 
-void *CreateRoundRectRgn(int left, int top, int right, int bottom, int wEllipse, int hEllipse)
+static void *Gdiplus(void)
 {
     void *lib = dlopen("libgdiplus.so.0", RTLD_LAZY);
-    if (lib == NULL)
-        lib = dlopen("libgdiplus.so", RTLD_LAZY);
+    return lib != NULL ? lib : dlopen("libgdiplus.so", RTLD_LAZY);
+}
+
+void *CreateRoundRectRgn(int left, int top, int right, int bottom, int wEllipse, int hEllipse)
+{
+    void *lib = Gdiplus();
     if (lib == NULL)
         return NULL;
     CreatePath createPath = (CreatePath)dlsym(lib, "GdipCreatePath");
@@ -43,4 +47,14 @@ void *CreateRoundRectRgn(int left, int top, int right, int bottom, int wEllipse,
     regionPath(path, &region);
     deletePath(path);
     return region;
+}
+
+/* DeleteObject for the regions made above: frees the libgdiplus region. */
+int DeleteObject(void *region)
+{
+    void *lib = Gdiplus();
+    if (lib == NULL || region == NULL)
+        return 0;
+    OnePath deleteRegion = (OnePath)dlsym(lib, "GdipDeleteRegion");
+    return deleteRegion(region) == 0;
 }
