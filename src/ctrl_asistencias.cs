@@ -20,27 +20,18 @@ namespace RenriRa
         {
             InitializeComponent();
 
-            // Region.FromHrgn copies each region, so each handle is deleted after it.
-            IntPtr hrgn = importa.CreateRoundRectRgn(0, 0, this.Width + 5, this.Height + 25, 100, 100);
-            this.Region = Region.FromHrgn(hrgn);
-            importa.DeleteObject(hrgn);
+            this.Region = importa.RegionRedondeada(0, 0, this.Width + 5, this.Height + 25, 100, 100);
 
             // One region is shared by all three slots because they are all 310 by 80.
-            hrgn = importa.CreateRoundRectRgn(0, 0, control_registro1.Width, control_registro1.Height, 20, 20);
-            Region region = Region.FromHrgn(hrgn);
-            importa.DeleteObject(hrgn);
+            Region region = importa.RegionRedondeada(0, 0, control_registro1.Width, control_registro1.Height, 20, 20);
             control_registro1.Region = region;
             control_registro2.Region = region;
             control_registro3.Region = region;
 
-            hrgn = importa.CreateRoundRectRgn(0, 0, txtTitulo.Width, txtTitulo.Height, 20, 20);
-            Region regiontxt = Region.FromHrgn(hrgn);
-            importa.DeleteObject(hrgn);
+            Region regiontxt = importa.RegionRedondeada(0, 0, txtTitulo.Width, txtTitulo.Height, 20, 20);
             txtTitulo.Region = regiontxt;
 
-            hrgn = importa.CreateRoundRectRgn(0, 0, txtanotacion.Width, txtanotacion.Height, 20, 20);
-            Region regiontxtanotacion = Region.FromHrgn(hrgn);
-            importa.DeleteObject(hrgn);
+            Region regiontxtanotacion = importa.RegionRedondeada(0, 0, txtanotacion.Width, txtanotacion.Height, 20, 20);
             txtanotacion.Region = regiontxtanotacion;
         }
 

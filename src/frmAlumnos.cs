@@ -38,9 +38,7 @@ namespace RenriRa
             /*Redimensionamos el formulario*/
             this.Size = new Size(width, height);
             /*Redondeamos las esquinas del Formulario*/
-            IntPtr region = importa.CreateRoundRectRgn(0, 0, width, height, 60, 60);
-            this.Region = Region.FromHrgn(region);
-            importa.DeleteObject(region);
+            this.Region = importa.RegionRedondeada(0, 0, width, height, 60, 60);
         }
 
         #region Eventos

@@ -77,9 +77,7 @@ public partial class frmAlumnos_RESP : System.Windows.Forms.Form {
         this.Size = new System.Drawing.Size(width, height);
         // The borderless form is clipped to a rectangle with rounded 60-pixel corners. Drawing and
         // clicks outside that shape are lost.
-        IntPtr region = importa.CreateRoundRectRgn(0, 0, width, height, 60, 60);
-        this.Region = System.Drawing.Region.FromHrgn(region);
-        importa.DeleteObject(region);
+        this.Region = importa.RegionRedondeada(0, 0, width, height, 60, 60);
     }
 
     #endregion

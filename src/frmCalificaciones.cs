@@ -19,9 +19,7 @@ namespace RenriRa {
         public frmCalificaciones(int width,int height) {
             InitializeComponent();
             this.Size = new Size(width, height);
-            IntPtr region = importa.CreateRoundRectRgn(0, 0, width, height, 60, 60);
-            this.Region = Region.FromHrgn(region);
-            importa.DeleteObject(region);
+            this.Region = importa.RegionRedondeada(0, 0, width, height, 60, 60);
         }
         private void frmCalificaciones_FormClosed(object sender, FormClosedEventArgs e) {
             m_frmCalificaciones = null;

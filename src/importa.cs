@@ -16,8 +16,19 @@ namespace RenriRa
          int nHeightEllipse  // height of ellipse
         );
 
-        // Region.FromHrgn copies the region, so the handle is deleted once the copy is made.
         [DllImport("Gdi32.dll")]
         public static extern bool DeleteObject(IntPtr hObject);
+
+        /// <summary>
+        /// The rounded rectangle of CreateRoundRectRgn as a Region. Region.FromHrgn copies the
+        /// region, so the handle is deleted once the copy is made.
+        /// </summary>
+        public static System.Drawing.Region RegionRedondeada(int nLeftRect, int nTopRect, int nRightRect, int nBottomRect, int nWidthEllipse, int nHeightEllipse)
+        {
+            IntPtr hrgn = CreateRoundRectRgn(nLeftRect, nTopRect, nRightRect, nBottomRect, nWidthEllipse, nHeightEllipse);
+            System.Drawing.Region region = System.Drawing.Region.FromHrgn(hrgn);
+            DeleteObject(hrgn);
+            return region;
+        }
     }
 }

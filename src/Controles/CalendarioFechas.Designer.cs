@@ -38,9 +38,7 @@ namespace RenriRa.Controles
 		public CalendarioFechas()
 		{
 			this.InitializeComponent();
-			IntPtr region = importa.CreateRoundRectRgn(15, 15, this.Width, this.Height, 10, 30);
-			this.Region = Region.FromHrgn(region);
-			importa.DeleteObject(region);
+			this.Region = importa.RegionRedondeada(15, 15, this.Width, this.Height, 10, 30);
 		}
 		private void PrepareViews(int tipo_vista)
 		{
