@@ -15,12 +15,12 @@ namespace RenriRa
         {
             InitializeComponent();
 
-            this.Region = Region.FromHrgn(importa.CreateRoundRectRgn(0, 0, this.Width + 5, this.Height + 25, 100, 100));
+            this.Region = importa.RegionRedondeada(0, 0, this.Width + 5, this.Height + 25, 100, 100);
 
-            Region regiontxtanteriores = Region.FromHrgn(importa.CreateRoundRectRgn(0, 0, txtAnteriores.Width, txtAnteriores.Height, 20, 20));
+            Region regiontxtanteriores = importa.RegionRedondeada(0, 0, txtAnteriores.Width, txtAnteriores.Height, 20, 20);
             txtAnteriores.Region = regiontxtanteriores;
 
-            Region regiontxtanotacion = Region.FromHrgn(importa.CreateRoundRectRgn(0, 0, txtanotacion.Width, txtanotacion.Height, 20, 20));
+            Region regiontxtanotacion = importa.RegionRedondeada(0, 0, txtanotacion.Width, txtanotacion.Height, 20, 20);
             txtanotacion.Region = regiontxtanotacion;
         }
 

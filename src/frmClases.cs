@@ -32,7 +32,7 @@ namespace RenriRa
         {
             InitializeComponent();
             /*Redondeamos las esquinas del Formulario*/
-            this.Region = Region.FromHrgn(importa.CreateRoundRectRgn(0, 0, this.Width, this.Height, 60, 60));
+            this.Region = importa.RegionRedondeada(0, 0, this.Width, this.Height, 60, 60);
         }
 
         #region Eventos

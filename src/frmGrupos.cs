@@ -34,7 +34,7 @@ namespace RenriRa
             InitializeComponent();
             botones = new SimpleButton[] { btnGrupo1, btnGrupo2, btnGrupo3, btnGrupo4 };
             /*Redondeamos las esquinas del Formulario*/
-            this.Region = Region.FromHrgn(importa.CreateRoundRectRgn(0, 0, this.Width, this.Height, 60, 60));
+            this.Region = importa.RegionRedondeada(0, 0, this.Width, this.Height, 60, 60);
         }
 
         #region Eventos

@@ -31,7 +31,7 @@ namespace RenriRa
         public frmUser_Mantenimiento()
         {
             InitializeComponent();
-            this.Region = Region.FromHrgn(importa.CreateRoundRectRgn(0, 0, this.Width, this.Height, 40, 40));
+            this.Region = importa.RegionRedondeada(0, 0, this.Width, this.Height, 40, 40);
         }
 
         private void frmUser_Mantenimiento_FormClosed(object sender, FormClosedEventArgs e)

@@ -206,6 +206,13 @@ namespace RenriRa.Tests
             // Back to the top in one move.
             scroll.Value = 0;
             Assert.Equal(new[] { "Examen", "Tarea", "Participacion" }, registros.Select(r => r.titulo));
+
+            // A single note leaves nothing to scroll.
+            Entorno.Consulta(principal, "update lms_asistencias set titulo='Tarea', anotacion='Sin tarea' where clave='A002'");
+            asistencias.clave = "A002";
+            Entorno.Pulsar(asistencias, "btnVer_todos");
+            Assert.Equal(new[] { "Tarea", "", "" }, registros.Select(r => r.titulo));
+            Assert.Equal(0, scroll.Maximum);
             principal.Close();
         }
     }

@@ -18,7 +18,7 @@ namespace RenriRa.Controles
         public ControlMensajes()
         {
             InitializeComponent();
-            this.Region = Region.FromHrgn(importa.CreateRoundRectRgn(0, 0, this.Width, this.Height, 30, 30));
+            this.Region = importa.RegionRedondeada(0, 0, this.Width, this.Height, 30, 30);
         }
 
         /// <summary>

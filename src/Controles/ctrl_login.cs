@@ -14,7 +14,7 @@ namespace RenriRa.Controles
         public ctrl_login()
         {
             InitializeComponent();
-            this.Region = Region.FromHrgn(importa.CreateRoundRectRgn(0, 0, this.Width, this.Height, 30, 30));
+            this.Region = importa.RegionRedondeada(0, 0, this.Width, this.Height, 30, 30);
         }
 
         private void btnEntrar_Click(object sender, EventArgs e)

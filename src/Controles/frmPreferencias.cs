@@ -18,7 +18,7 @@ namespace RenriRa.Controles
         public frmPreferencias()
         {
             InitializeComponent();
-            this.Region = Region.FromHrgn(importa.CreateRoundRectRgn(0, 0, this.Width, this.Height, 20, 20));
+            this.Region = importa.RegionRedondeada(0, 0, this.Width, this.Height, 20, 20);
             // The labels and the picture cover the panel, so their clicks count as the panel's.
             foreach (Control control in this.Controls)
                 control.Click += new EventHandler(this.frmPreferencias_Click);

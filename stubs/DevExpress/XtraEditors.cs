@@ -154,33 +154,6 @@ namespace DevExpress.XtraEditors
 
     public class VScrollBar : System.Windows.Forms.VScrollBar
     {
-        /// <summary>
-        /// A negative Maximum is taken as Minimum (no scrolling), and setting it moves Value
-        /// without raising ValueChanged. With LargeChange 1 the user can scroll up to Maximum.
-        /// </summary>
-        public new int Maximum
-        {
-            get => base.Maximum;
-            set
-            {
-                value = Math.Max(Minimum, value);
-                if (Value > value) SetValueQuietly(value);
-                base.Maximum = value;
-            }
-        }
-
-        private bool quiet;
-
-        private void SetValueQuietly(int v)
-        {
-            quiet = true;
-            try { Value = v; } finally { quiet = false; }
-        }
-
-        protected override void OnValueChanged(EventArgs e)
-        {
-            if (!quiet) base.OnValueChanged(e);
-        }
     }
 
     internal static class BorderStyleMap
