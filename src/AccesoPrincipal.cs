@@ -82,7 +82,7 @@ namespace RenriRa
         /// Picks the agenda of type 'm' whose date range contains the server's current time. Only
         /// the first matching row is used; with none, or on a failed query, the result is null.
         /// </summary>
-        public Agenda DatosDeLaGenda() 
+        public Agenda DatosDeLaAgenda() 
         {
             query = "select idagenda,numero,anio,proceso_automatico,bimestre from agenda " +
                     "where fecha_inicio <=now() and fecha_final >=now() " +
@@ -99,7 +99,7 @@ namespace RenriRa
         
         }
 
-        public CicloEscolar DatosCicliEscolar()
+        public CicloEscolar DatosCicloEscolar()
         {
             // fecha_fin is compared with today's date as text, so a cycle that ends today still
             // matches.

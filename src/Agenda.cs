@@ -3,7 +3,7 @@ using System;
 namespace RenriRa
 {
     /// <summary>
-    /// The agenda row for the current period, as picked by DatosDeLaGenda.
+    /// The agenda row for the current period, as picked by DatosDeLaAgenda.
     /// </summary>
     public class Agenda
     {

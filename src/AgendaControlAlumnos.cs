@@ -41,7 +41,7 @@ namespace RenriRa
         /// Loads every task row of the teacher, whatever its GCRecord. Returns null on a failed
         /// query.
         /// </summary>
-        public List<AgendaTareas> BuscarGrupos(FrmPrincipal main)
+        public List<AgendaTareas> BuscarTareas(FrmPrincipal main)
         {
             List<AgendaTareas> list = new List<AgendaTareas>();
 

@@ -3,7 +3,7 @@ using System;
 namespace RenriRa
 {
     /// <summary>
-    /// The school cycle picked by DatosCicliEscolar.
+    /// The school cycle picked by DatosCicloEscolar.
     /// </summary>
     public class CicloEscolar
     {

@@ -218,10 +218,10 @@ namespace RenriRa
             ctrl_login1.herpad = this;
             this.ctrl_login1.Top = (Screen.PrimaryScreen.WorkingArea.Height - ctrl_login1.Height) / 2;
             this.ctrl_login1.Left = (Screen.PrimaryScreen.WorkingArea.Width - ctrl_login1.Width) / 2;
-            agenda = accesoPrincipalClass.DatosDeLaGenda();
+            agenda = accesoPrincipalClass.DatosDeLaAgenda();
             // When the agenda is null, the school cycle is never loaded.
             if (agenda == null) return;
-            cicloEscolar = accesoPrincipalClass.DatosCicliEscolar();
+            cicloEscolar = accesoPrincipalClass.DatosCicloEscolar();
             if (cicloEscolar == null) return;
                                                 
          }

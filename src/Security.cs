@@ -25,8 +25,8 @@ namespace RenriRa
             }
 
 
-            TripleDESCryptoServiceProvider rijndael = new TripleDESCryptoServiceProvider();
-            ICryptoTransform decryptor = rijndael.CreateDecryptor(Key, IV);
+            TripleDESCryptoServiceProvider tripleDes = new TripleDESCryptoServiceProvider();
+            ICryptoTransform decryptor = tripleDes.CreateDecryptor(Key, IV);
             MemoryStream encrptStream = new MemoryStream(txtByte);
             CryptoStream decrptStream = new CryptoStream(encrptStream, decryptor, CryptoStreamMode.Read);
             StreamReader reader = new StreamReader(decrptStream, true);
@@ -43,8 +43,8 @@ namespace RenriRa
             byte[] encryptBytes = utfEncoder.GetBytes(EncriptString);
 
             //Creamos el cryptor
-            TripleDESCryptoServiceProvider rijndael = new TripleDESCryptoServiceProvider();
-            ICryptoTransform encryptor = rijndael.CreateEncryptor(Key, IV);
+            TripleDESCryptoServiceProvider tripleDes = new TripleDESCryptoServiceProvider();
+            ICryptoTransform encryptor = tripleDes.CreateEncryptor(Key, IV);
             //Creamos un flujo, un tipo buffer
             MemoryStream encryptStream = new MemoryStream();
             //Creamos un flujo de encriptacion

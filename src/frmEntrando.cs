@@ -93,7 +93,7 @@ namespace RenriRa
         string usuario_inter = "";
         bool nActivado = false;
         
-        private long _bitesRecibidos = 0;
+        private long _bytesRecibidos = 0;
 
         public bool prueba = false;
 
@@ -451,27 +451,27 @@ namespace RenriRa
             BinaryWriter Escritura = null;
             try
             {
-                long lRecibidos = WRRespuesta.ContentLength;
+                long lTotales = WRRespuesta.ContentLength;
                 Byte[] Buffer = new Byte[1024];
-                int iVeces = 0;
-                this._bitesRecibidos = 0;
+                int iLeidos = 0;
+                this._bytesRecibidos = 0;
                 //ABRIR EL RESPONSE PARA LECTURA
                 BinaryReader BRRespuesta = new BinaryReader(WRRespuesta.GetResponseStream());
                 //CREAR EL ARCHIVO
                 Escritura = new BinaryWriter(new FileStream(this.nFile, System.IO.FileMode.Create, System.IO.FileAccess.Write, System.IO.FileShare.None));
                 //Lo primero es leer los datos que envía el servidor
-                iVeces = BRRespuesta.Read(Buffer, 0, 1024);
-                while (iVeces > 0)
+                iLeidos = BRRespuesta.Read(Buffer, 0, 1024);
+                while (iLeidos > 0)
                 {
                     //El archivo escribirá los nuevos bytes
-                    Escritura.Write(Buffer, 0, iVeces);
+                    Escritura.Write(Buffer, 0, iLeidos);
                     //las Siguientes líneas incrementan el número de bytes ya recibidos,
-                    _bitesRecibidos = _bitesRecibidos + iVeces;
+                    _bytesRecibidos = _bytesRecibidos + iLeidos;
                     // y lanzamos el evento progreso para que se entere el interfaz del progreso de la descarga
-                    ProgresoEventArgs e = new ProgresoEventArgs(_bitesRecibidos, lRecibidos);
+                    ProgresoEventArgs e = new ProgresoEventArgs(_bytesRecibidos, lTotales);
                     this.OnProgreso(e);
                     // volvemos a leer otra cantidad de bytes mientras queden por leer
-                    iVeces = BRRespuesta.Read(Buffer, 0, 1024);
+                    iLeidos = BRRespuesta.Read(Buffer, 0, 1024);
                 }
             }
             catch (Exception ex)

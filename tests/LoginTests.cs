@@ -23,7 +23,7 @@ namespace RenriRa.Tests
 
             // With no agenda that covers today there is none, and no error.
             Entorno.Consulta(principal, "delete from agenda");
-            Assert.Null(new AccesoPrincipal(principal.varEntorno, "2").DatosDeLaGenda());
+            Assert.Null(new AccesoPrincipal(principal.varEntorno, "2").DatosDeLaAgenda());
             principal.Close();
         }
 

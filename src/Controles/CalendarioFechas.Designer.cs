@@ -18,7 +18,7 @@ namespace RenriRa.Controles
 {
 	public class CalendarioFechas : UserControl
 	{
-		protected AgendaControlAlumnos agendaAlumos;
+		protected AgendaControlAlumnos agendaAlumnos;
 		protected List<AgendaTareas> listaAgenda;
 		protected FrmPrincipal principal;
 		private SchedulerControl schedulerControl1;
@@ -80,8 +80,8 @@ namespace RenriRa.Controles
 		{
 			this.xtraTabControl1.SelectedTabPageIndex = 0;
 			this.listaAgenda = new List<AgendaTareas>();
-			this.agendaAlumos = new AgendaControlAlumnos();
-			this.listaAgenda = this.agendaAlumos.BuscarGrupos(main);
+			this.agendaAlumnos = new AgendaControlAlumnos();
+			this.listaAgenda = this.agendaAlumnos.BuscarTareas(main);
 			this.schedulerStorage1.Appointments.Clear();
 			this.principal = main;
 			this.start = false;
@@ -123,7 +123,7 @@ namespace RenriRa.Controles
 			string text = "";
 			foreach (Appointment appointment in e.Objects)
 			{
-				text = this.agendaAlumos.movimientosAPP(appointment, this.principal, 2);
+				text = this.agendaAlumnos.movimientosAPP(appointment, this.principal, 2);
 				MessageBox.Show(text, "Movimientos agenda");
 			}
 		}
@@ -132,7 +132,7 @@ namespace RenriRa.Controles
 			string text = "";
 			foreach (Appointment appointment in e.Objects)
 			{
-				text = this.agendaAlumos.movimientosAPP(appointment, this.principal, 3);
+				text = this.agendaAlumnos.movimientosAPP(appointment, this.principal, 3);
 				MessageBox.Show(text, "Movimientos agenda");
 			}
 		}
@@ -143,7 +143,7 @@ namespace RenriRa.Controles
 			{
 				foreach (Appointment appointment in e.Objects)
 				{
-					text = this.agendaAlumos.movimientosAPP(appointment, this.principal, 1);
+					text = this.agendaAlumnos.movimientosAPP(appointment, this.principal, 1);
 					MessageBox.Show(text, "Movimientos agenda");
 				}
 			}
@@ -322,7 +322,7 @@ namespace RenriRa.Controles
 				this.VistaMes
 			});
 			this.xtraTabControl1.Click += new EventHandler(this.xtraTabControl1_Click);
-			this.VistaDia.Image = Resources.FDSFSF;
+			this.VistaDia.Image = Resources.dia;
 			this.VistaDia.Name = "VistaDia";
 			this.VistaDia.Size = new Size(500, 282);
 			this.VistaDia.Tag = "";

@@ -23,7 +23,7 @@ namespace RenriRa.Properties {
         internal static Bitmap alumnos1 { get { return Imagen("alumnos1"); } }
         internal static Bitmap clases1 { get { return Imagen("clases1"); } }
         internal static Bitmap Copia_de_agenda { get { return Imagen("Copia_de_agenda"); } }
-        internal static Bitmap FDSFSF { get { return Imagen("FDSFSF"); } }
+        internal static Bitmap dia { get { return Imagen("dia"); } }
         internal static Bitmap semana { get { return Imagen("semana"); } }
         internal static Bitmap semana1 { get { return Imagen("semana1"); } }
         internal static Bitmap mes { get { return Imagen("mes"); } }
