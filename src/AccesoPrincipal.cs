@@ -118,9 +118,7 @@ namespace RenriRa
             {
                 return new CicloEscolar(MySelect.Table.Rows[0]);
             }
-            {
-                return null;
-            }
+            return null;
         }
 
         /// <summary>
@@ -212,8 +210,6 @@ namespace RenriRa
         /// </summary>
         public List<NotaRapida> guardarNotaRapida(NotaRapida objeto)
         {
-            List<NotaRapida> retorna = new List<NotaRapida>();
-
             query = " insert into notasRapidas (redaccion,fecha,status,last_update,idEmpleado) values('"+ Escapar(objeto.Redaccion) + "',now(),1,now(),"+ objeto.IdEmpleado +")";
 
             MySelect = varEntorno.SelectMQ(query, varEntorno.conexion);
@@ -234,8 +230,6 @@ namespace RenriRa
         /// </summary>
         public List<NotaRapida> actualizarNotaRapida(NotaRapida objeto)
         {
-            List<NotaRapida> retorna = new List<NotaRapida>();
-
             query = "update notasRapidas  set redaccion='" + Escapar(objeto.Redaccion) + 
                 "', last_update = now() where idNotas=" + objeto.IdNotas;
 
@@ -258,8 +252,6 @@ namespace RenriRa
         /// </summary>
         public List<NotaRapida> eliminarNotaRapida(NotaRapida objeto)
         {
-            List<NotaRapida> retorna = new List<NotaRapida>();
-
             query = "update notasRapidas  set status=2, last_update = now() where idNotas=" +
                 objeto.IdNotas;
 

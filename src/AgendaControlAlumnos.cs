@@ -99,7 +99,7 @@ namespace RenriRa
                     {
                             sql = "update tareas set AllDay =" + app.AllDay +
                         ",Created='" + Fecha(app.Start) + "',Description='" + Escapar(app.Description) +
-                        "',finish='" + Fecha(app.End) + "',Label=" + app.LabelId.ToString() + ",Status = " + app.StatusId +
+                        "',finish='" + Fecha(app.End) + "',Label=" + app.LabelId + ",Status = " + app.StatusId +
                         ",Subject='" + Escapar(app.Subject) + "',last_update = now() where OID=" + Valor(app.Location);
                         retorno = "Se Actualizo Correctamente los datos en la agenda";
                         break;

@@ -77,7 +77,6 @@ namespace RenriRa
                 if (autenticado_)
                 {
                     // The notes list is loaded before `cargarDatos`, which receives it.
-                    listaNotas = new List<NotaRapida>();
                     listaNotas = accesoPrincipalClass.cargarNotasRapidas(nIdProfesor);
 
                     panel_iconos.Visible = true;

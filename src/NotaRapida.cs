@@ -84,7 +84,7 @@ namespace RenriRa
             Status = Convert.ToInt32(fila["status"]);
             Last_update = Convert.ToDateTime(fila["last_update"]);
             IdEmpleado = Convert.ToInt32(fila["idEmpleado"]);
-            StatusDescripcion = fila["statusDescripcion"].ToString(); ;
+            StatusDescripcion = fila["statusDescripcion"].ToString();
         }
     
    

@@ -310,7 +310,7 @@ namespace RenriRa
                     else
                     {
                         result.errors = new string[2] { ex.Message, ex.Source };
-                        return result; ;
+                        return result;
                     }
                 }
                 break;

@@ -17,11 +17,9 @@ namespace RenriRa
 
             this.Region = importa.RegionRedondeada(0, 0, this.Width + 5, this.Height + 25, 100, 100);
 
-            Region regiontxtanteriores = importa.RegionRedondeada(0, 0, txtAnteriores.Width, txtAnteriores.Height, 20, 20);
-            txtAnteriores.Region = regiontxtanteriores;
+            txtAnteriores.Region = importa.RegionRedondeada(0, 0, txtAnteriores.Width, txtAnteriores.Height, 20, 20);
 
-            Region regiontxtanotacion = importa.RegionRedondeada(0, 0, txtanotacion.Width, txtanotacion.Height, 20, 20);
-            txtanotacion.Region = regiontxtanotacion;
+            txtanotacion.Region = importa.RegionRedondeada(0, 0, txtanotacion.Width, txtanotacion.Height, 20, 20);
         }
 
         /// <summary>

@@ -28,11 +28,9 @@ namespace RenriRa
             control_registro2.Region = region;
             control_registro3.Region = region;
 
-            Region regiontxt = importa.RegionRedondeada(0, 0, txtTitulo.Width, txtTitulo.Height, 20, 20);
-            txtTitulo.Region = regiontxt;
+            txtTitulo.Region = importa.RegionRedondeada(0, 0, txtTitulo.Width, txtTitulo.Height, 20, 20);
 
-            Region regiontxtanotacion = importa.RegionRedondeada(0, 0, txtanotacion.Width, txtanotacion.Height, 20, 20);
-            txtanotacion.Region = regiontxtanotacion;
+            txtanotacion.Region = importa.RegionRedondeada(0, 0, txtanotacion.Width, txtanotacion.Height, 20, 20);
         }
 
         /// <summary>

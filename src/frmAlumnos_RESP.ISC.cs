@@ -416,7 +416,7 @@ public partial class frmAlumnos_RESP : System.Windows.Forms.Form {
             // Accepts only whole numbers from 0 to 10. For example, "7" is kept; "12" is cleared;
             // "7.5" fails conversion, becomes -1 and is cleared; " 5" is cleared because its first
             // character is not a digit.
-            if (Char.IsDigit((grdVAlumnos3.GetRowCellValue(row, field).ToString()),0) && grdVAlumnos3.GetRowCellValue(row,field).ToString()!="") {
+            if (Char.IsDigit(grdVAlumnos3.GetRowCellValue(row, field).ToString(),0) && grdVAlumnos3.GetRowCellValue(row,field).ToString()!="") {
                 Int32 valor=0;
                 try {
                     valor = Convert.ToInt32(grdVAlumnos3.GetRowCellValue(row,field));

@@ -12,7 +12,7 @@ namespace RenriRa {
         static frmCalificaciones m_frmCalificaciones = null;
         public static frmCalificaciones GetChildInstance(int width, int height) {
             if (m_frmCalificaciones == null) {
-                m_frmCalificaciones = new frmCalificaciones((width - 10), (height - 50));
+                m_frmCalificaciones = new frmCalificaciones(width - 10, height - 50);
             } else { m_frmCalificaciones.Focus(); }
             return m_frmCalificaciones;
         }
@@ -157,7 +157,7 @@ namespace RenriRa {
                     MySelect = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion);
                     if (Checar.Error_Query(MySelect)) { return; }
                     if (Convert.ToBoolean(MySelect.Table.Rows[0]["afecta"])) {
-                        if (campo.ToString() == "6" || campo.ToString() == "9") {
+                        if (campo == "6" || campo == "9") {
                             query = "insert into calificaciones set clave='" + claveSegura + "',idtbcentros=" + herpad.nidtbCentros + ",idciclo_escolar=" + herpad.cicloEscolar.Idciclo_escolar + ",idcarreras=" + grdVAlumnos3.GetRowCellValue(rowhandle, "idcarreras").ToString() + ",idgrupos=" + herpad.Grado_grupo.Idgrupos_ + ",bimestre=" + herpad.agenda.bimestre + ",idmaterias=" + herpad.materia.Idmaterias + ",calificacion='"
                             + valorSeguro + "',fecha=now(),procesada='N',last_update=now() on duplicate key update calificacion='" + valorSeguro + "',last_update=now()";
                             MySelect = herpad.varEntorno.SelectMQ(query, herpad.varEntorno.conexion);

@@ -460,7 +460,7 @@ namespace RenriRa
                 //CREAR EL ARCHIVO
                 Escritura = new BinaryWriter(new FileStream(this.nFile, System.IO.FileMode.Create, System.IO.FileAccess.Write, System.IO.FileShare.None));
                 //Lo primero es leer los datos que envía el servidor
-                iLeidos = BRRespuesta.Read(Buffer, 0, 1024);
+                iLeidos = BRRespuesta.Read(Buffer, 0, Buffer.Length);
                 while (iLeidos > 0)
                 {
                     //El archivo escribirá los nuevos bytes
@@ -471,7 +471,7 @@ namespace RenriRa
                     ProgresoEventArgs e = new ProgresoEventArgs(_bytesRecibidos, lTotales);
                     this.OnProgreso(e);
                     // volvemos a leer otra cantidad de bytes mientras queden por leer
-                    iLeidos = BRRespuesta.Read(Buffer, 0, 1024);
+                    iLeidos = BRRespuesta.Read(Buffer, 0, Buffer.Length);
                 }
             }
             catch (Exception ex)

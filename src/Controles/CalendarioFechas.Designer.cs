@@ -42,35 +42,35 @@ namespace RenriRa.Controles
 		}
 		private void PrepareViews(int tipo_vista)
 		{
-			((SchedulerViewBase)this.schedulerControl1.DayView).Enabled = false;
-			((SchedulerViewBase)this.schedulerControl1.WeekView).Enabled = false;
-			((SchedulerViewBase)this.schedulerControl1.MonthView).Enabled = false;
-			((SchedulerViewBase)this.schedulerControl1.TimelineView).Enabled = false;
-			((SchedulerViewBase)this.schedulerControl1.WorkWeekView).Enabled = false;
+			this.schedulerControl1.DayView.Enabled = false;
+			this.schedulerControl1.WeekView.Enabled = false;
+			this.schedulerControl1.MonthView.Enabled = false;
+			this.schedulerControl1.TimelineView.Enabled = false;
+			this.schedulerControl1.WorkWeekView.Enabled = false;
 			this.schedulerControl1.Location = new Point(3, 0);
 			this.schedulerControl1.Size = new Size(510, 400);
 			switch (tipo_vista)
 			{
 			case 1:
-				((SchedulerViewBase)this.schedulerControl1.DayView).Enabled = true;
+				this.schedulerControl1.DayView.Enabled = true;
 				this.schedulerControl1.ActiveViewType = SchedulerViewType.Day;
 				this.VistaDia.Controls.Add(this.schedulerControl1);
 				break;
 			case 2:
 				this.schedulerControl1.Location = new Point(0, 25);
 				this.schedulerControl1.Size = new Size(510, 390);
-				((SchedulerViewBase)this.schedulerControl1.WorkWeekView).Enabled = true;
+				this.schedulerControl1.WorkWeekView.Enabled = true;
 				this.schedulerControl1.ActiveViewType = SchedulerViewType.WorkWeek;
 				this.VistaSemanTrabajo.Controls.Add(this.schedulerControl1);
 				this.VistaSemanTrabajo.Controls.Add(this.weekDaysCheckEdit1);
 				break;
 			case 3:
-				((SchedulerViewBase)this.schedulerControl1.WeekView).Enabled = true;
+				this.schedulerControl1.WeekView.Enabled = true;
 				this.schedulerControl1.ActiveViewType = SchedulerViewType.Week;
 				this.VistaSemana.Controls.Add(this.schedulerControl1);
 				break;
 			case 4:
-				((SchedulerViewBase)this.schedulerControl1.MonthView).Enabled = true;
+				this.schedulerControl1.MonthView.Enabled = true;
 				this.schedulerControl1.ActiveViewType = SchedulerViewType.Month;
 				this.VistaMes.Controls.Add(this.schedulerControl1);
 				break;
@@ -79,7 +79,6 @@ namespace RenriRa.Controles
 		public void buscarAgenda(FrmPrincipal main, int tipo_vista)
 		{
 			this.xtraTabControl1.SelectedTabPageIndex = 0;
-			this.listaAgenda = new List<AgendaTareas>();
 			this.agendaAlumnos = new AgendaControlAlumnos();
 			this.listaAgenda = this.agendaAlumnos.BuscarTareas(main);
 			this.schedulerStorage1.Appointments.Clear();
@@ -108,7 +107,7 @@ namespace RenriRa.Controles
 			Appointment appointment = e.Appointment;
 			bool openRecurrenceForm = appointment.IsRecurring && this.schedulerStorage1.Appointments.IsNewAppointment(appointment);
 			MyAppointmentEditForm myAppointmentEditForm = new MyAppointmentEditForm((SchedulerControl)sender, appointment, openRecurrenceForm);
-			((UserLookAndFeel)myAppointmentEditForm.LookAndFeel).ParentLookAndFeel = this.schedulerControl1.LookAndFeel.ParentLookAndFeel;
+			myAppointmentEditForm.LookAndFeel.ParentLookAndFeel = this.schedulerControl1.LookAndFeel.ParentLookAndFeel;
 			e.DialogResult = myAppointmentEditForm.ShowDialog();
 			myAppointmentEditForm.Dispose();
 			e.Handled = true;
@@ -120,31 +119,25 @@ namespace RenriRa.Controles
 		}
 		private void schedulerStorage1_AppointmentsChanged(object sender, PersistentObjectsEventArgs e)
 		{
-			string text = "";
 			foreach (Appointment appointment in e.Objects)
 			{
-				text = this.agendaAlumnos.movimientosAPP(appointment, this.principal, 2);
-				MessageBox.Show(text, "Movimientos agenda");
+				MessageBox.Show(this.agendaAlumnos.movimientosAPP(appointment, this.principal, 2), "Movimientos agenda");
 			}
 		}
 		private void schedulerStorage1_AppointmentsDeleted(object sender, PersistentObjectsEventArgs e)
 		{
-			string text = "";
 			foreach (Appointment appointment in e.Objects)
 			{
-				text = this.agendaAlumnos.movimientosAPP(appointment, this.principal, 3);
-				MessageBox.Show(text, "Movimientos agenda");
+				MessageBox.Show(this.agendaAlumnos.movimientosAPP(appointment, this.principal, 3), "Movimientos agenda");
 			}
 		}
 		private void schedulerStorage1_AppointmentsInserted(object sender, PersistentObjectsEventArgs e)
 		{
-			string text = "";
 			if (this.start)
 			{
 				foreach (Appointment appointment in e.Objects)
 				{
-					text = this.agendaAlumnos.movimientosAPP(appointment, this.principal, 1);
-					MessageBox.Show(text, "Movimientos agenda");
+					MessageBox.Show(this.agendaAlumnos.movimientosAPP(appointment, this.principal, 1), "Movimientos agenda");
 				}
 			}
 		}
@@ -157,7 +150,7 @@ namespace RenriRa.Controles
 			WorkDaysCollection workDays = this.schedulerControl1.WorkDays;
 			workDays.BeginUpdate();
 			workDays.Clear();
-			if ((int)this.weekDaysCheckEdit1.WeekDays != 0)
+			if (this.weekDaysCheckEdit1.WeekDays != 0)
 			{
 				workDays.Add(new WeekDaysWorkDay(this.weekDaysCheckEdit1.WeekDays));
 			}
@@ -170,7 +163,7 @@ namespace RenriRa.Controles
 		private void schedulerControl1_ActiveViewChanged(object sender, EventArgs e)
 		{
 			SchedulerControl schedulerControl = (SchedulerControl)sender;
-			string text = ((UserInterfaceObject)schedulerControl.ActiveView).DisplayName.ToString();
+			string text = schedulerControl.ActiveView.DisplayName;
 			switch (text)
 			{
 			case "Dia":
