@@ -173,16 +173,9 @@ namespace RenriRa
                 control_registro3.clave = MySelect.Table.Rows[pos_registro]["clave"].ToString();
             }
 
-            if (MySelect.Table.Rows.Count == 0)
-            {
-                vScroll.Maximum = 0;
-            }
-            else
-            {
-                // The largest scroll value puts the last row in the third slot. Example: 5 rows
-                // give Maximum 2, and value 2 shows rows 2 to 4; up to 3 rows give 0.
-                vScroll.Maximum = Math.Max(MySelect.Table.Rows.Count - 3, 0);
-            }
+            // The largest scroll value puts the last row in the third slot. Example: 5 rows give
+            // Maximum 2, and value 2 shows rows 2 to 4; up to 3 rows, none included, give 0.
+            vScroll.Maximum = Math.Max(MySelect.Table.Rows.Count - 3, 0);
 
             panel_all.Visible = true;
             // This moves panel_all onto the spot panel_new uses, since the designer placed it 3

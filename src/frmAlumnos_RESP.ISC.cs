@@ -282,26 +282,22 @@ public partial class frmAlumnos_RESP : System.Windows.Forms.Form {
                 row = tabla.NewRow();
                 row["clave"] = Data.Table.Rows[i]["clave"].ToString();
                 row["nombre"] = Data.Table.Rows[i]["nombre"].ToString();
-                // A student's first record goes to the column of its date, and the search for the
-                // next record starts after it. With columns clave, nombre, d1, d2, d3, a student
-                // whose records start on d2 fills columns 3 and 4.
-                y = tabla.Columns.IndexOf(Convert.ToDateTime(Data.Table.Rows[i]["fecha"]).ToString("yyyy-MM-dd")) + 1;
-                if (y > 2)
-                    row[y - 1] = Data.Table.Rows[i]["asistencia"].ToString();
                 tabla.Rows.Add(row);
                 clave = Data.Table.Rows[i]["clave"].ToString();
+                // A new student's search starts at the first date column.
+                y = 2;
             }
-            else {
-                // Searching starts at y, just after the previous match, so records must come in
-                // ascending date order. Dates without a column are skipped.
-                for(int j=y; j < tabla.Columns.Count;j++) {
-                    if(tabla.Columns[j].ColumnName==Convert.ToDateTime(Data.Table.Rows[i]["fecha"]).ToString("yyyy-MM-dd")) {
-                        tabla.Rows[x][j] = Data.Table.Rows[i]["asistencia"].ToString();
-                        y = j + 1;
-                        break;
-                    }                    
-                }
-            }                        
+            // Every record goes to the column of its date. Searching starts at y, just after the
+            // previous match, so records must come in ascending date order. Dates without a column
+            // are skipped. With columns clave, nombre, d1, d2, d3, a student whose records start
+            // on d2 fills columns 3 and 4.
+            for(int j=y; j < tabla.Columns.Count;j++) {
+                if(tabla.Columns[j].ColumnName==Convert.ToDateTime(Data.Table.Rows[i]["fecha"]).ToString("yyyy-MM-dd")) {
+                    tabla.Rows[x][j] = Data.Table.Rows[i]["asistencia"].ToString();
+                    y = j + 1;
+                    break;
+                }                    
+            }
         }
         grdAlumnos2.DataSource = tabla;
     }
@@ -378,31 +374,19 @@ public partial class frmAlumnos_RESP : System.Windows.Forms.Form {
         tabla.PrimaryKey = new DataColumn[] { tabla.Columns["clave"] };
 
         DataRow row;
-        string bimestre="1";
-        // Relies on the query ordering by period, then by name. Period 1 rows create the table
-        // rows, and every later period fills the row of the same clave.
+        // Relies on the query ordering by period, then by name, so period 1 creates the rows in
+        // name order. Every period fills the row of the same clave; a student with no row yet,
+        // such as one enrolled later, gets a row of their own. The period value must be 1 to 5
+        // so that "bim" + value names an existing column.
         for(int i=0;i < datos.Table.Rows.Count;i++) {
-            if(datos.Table.Rows[i]["bimestre"].ToString() == "1") {
-                row = tabla.NewRow();                
+            row = tabla.Rows.Find(datos.Table.Rows[i]["clave"].ToString());
+            if(row == null) {
+                row = tabla.NewRow();
                 row["clave"] = datos.Table.Rows[i]["clave"].ToString();
                 row["nombre"] = datos.Table.Rows[i]["nombre"].ToString();
-                row["bim1"] = datos.Table.Rows[i]["calificacion"].ToString();
                 tabla.Rows.Add(row);
             }
-            else {
-                bimestre = datos.Table.Rows[i]["bimestre"].ToString();
-                // Later periods are matched to students by clave; a student with no period 1 row,
-                // such as one enrolled later, gets a row of their own. The period value must be 1
-                // to 5 so that "bim" + value names an existing column.
-                row = tabla.Rows.Find(datos.Table.Rows[i]["clave"].ToString());
-                if(row == null) {
-                    row = tabla.NewRow();
-                    row["clave"] = datos.Table.Rows[i]["clave"].ToString();
-                    row["nombre"] = datos.Table.Rows[i]["nombre"].ToString();
-                    tabla.Rows.Add(row);
-                }
-                row["bim"+bimestre] = datos.Table.Rows[i]["calificacion"].ToString();
-            }
+            row["bim"+datos.Table.Rows[i]["bimestre"].ToString()] = datos.Table.Rows[i]["calificacion"].ToString();
         }
         grdAlumnos3.DataSource = tabla;
     }

@@ -357,12 +357,13 @@ namespace RenriRa
             }
             catch (Exception)
             {
-                this.TopMost = false;
-                this.Visible = false;
                 return false;
             }
-            this.TopMost = false;
-            this.Visible = false;
+            finally
+            {
+                this.TopMost = false;
+                this.Visible = false;
+            }
             return true;
         }
 
