@@ -163,8 +163,7 @@ namespace RenriRa.Controles
 		private void schedulerControl1_ActiveViewChanged(object sender, EventArgs e)
 		{
 			SchedulerControl schedulerControl = (SchedulerControl)sender;
-			string text = schedulerControl.ActiveView.DisplayName;
-			switch (text)
+			switch (schedulerControl.ActiveView.DisplayName)
 			{
 			case "Dia":
 				this.xtraTabControl1.SelectedTabPageIndex = 0;
